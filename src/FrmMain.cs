@@ -8,7 +8,6 @@ using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Http;
 using System.Runtime.Remoting;
 using Miderel.Ctrl;
-using Miderel.Interface;
 
 
 namespace Miderel

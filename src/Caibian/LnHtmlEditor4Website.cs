@@ -8,7 +8,6 @@ using Miderel.Db.Meta;
 using Miderel.Html;
 using Miderel.Web;
 using Miderel.Frm;
-using Miderel.Tool;
 
 namespace Miderel.Caibian
 {

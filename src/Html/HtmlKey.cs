@@ -9,7 +9,7 @@ namespace Miderel.Html
         #region IHtmlKey 成员
 
         private string mKey;
-        internal string Key
+        internal string Name
         {
             get { return mKey; }
             set { mKey = value; }
@@ -17,7 +17,7 @@ namespace Miderel.Html
 
 
         private char mTextRule;
-        internal char TextRule
+        internal char CloseOption
         {
             get { return mTextRule; }
             set { mTextRule = value; }
@@ -35,6 +35,14 @@ namespace Miderel.Html
             {
                 _Maker = value;
             }
+        }
+
+        /// <summary>
+        /// 标志符集合是否含有该关键字
+        /// </summary>
+        internal bool Contains(string pName)
+        {
+            return _Maker != null && _Maker.Contains(pName);
         }
 
 
@@ -84,7 +92,7 @@ namespace Miderel.Html
                 StringBuilder sb = new StringBuilder();
 
                 sb.AppendLine(string.Format("关键字名称:{0}  关键字编码:{1} ", mKey, mKeyHashCode));
-                sb.AppendLine(string.Format("自闭合类型:{0}", TextRule));
+                sb.AppendLine(string.Format("自闭合类型:{0}", CloseOption));
                 sb.AppendLine(string.Format("标志符集合:{0}", GetMakerName()));
                 return sb.ToString();
             }

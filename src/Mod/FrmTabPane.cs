@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using Miderel.Web.Eles;
-using Miderel.Web.Base;
 
 namespace Miderel.Mod
 {

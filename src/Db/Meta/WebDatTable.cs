@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 
-using Miderel.Button;
 using Miderel.Web.Meta;
 
 namespace Miderel.Db.Meta

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using Miderel.Common;
 using Miderel.Common.Search;
-using Miderel.Common.Develop;
 using Miderel.Db;
 using Miderel.Db.Condition;
 using Miderel.Web;

@@ -6,14 +6,8 @@ using Miderel.Db;
 using Miderel.Db.Meta;
 using Miderel.Web.Eles;
 using Miderel.Web;
-using Miderel.Frm.Parts;
-using Miderel.Frm.Parts.TableSpiltPage;
 
-using Miderel.Pub;
 using Miderel.Db.Condition;
-using Miderel.Pub.Eles;
-using Miderel.Unit;
-using Miderel.Module.Def;
 
 namespace Miderel.Mod.Styles
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Miderel.Common.Search;
-using Miderel.Common.WEBControl;
 using Miderel.Db.Condition;
 using Miderel.Db.Meta;
 using Miderel.Web.Eles;
