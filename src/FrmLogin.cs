@@ -55,7 +55,7 @@ namespace Miderel
             else if (this.TxtValid.Text != this.labValid.Text)
             {
                 // The typed code must match the label text exactly, so surrounding spaces fail.
-                MessageBox.Show("验证码输入有误，请输入右侧5位的验证码！");
+                MessageBox.Show("验证码输入有误，请输入右侧4位的验证码！");
                 this.TxtValid.Focus();
             }
             else

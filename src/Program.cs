@@ -36,6 +36,7 @@ namespace Miderel
         [STAThread]
         static void Main()
         {
+            ServerCode = System.Configuration.ConfigurationManager.AppSettings["ServerCode"] ?? ServerCode;
             ServerUri = ServerCode + ":20101";
             Authority = ServerCode;
             UpdateRoot = ClientService.CreateDir(Application.StartupPath + "\\Update");
@@ -114,6 +115,8 @@ namespace Miderel
         private static string GetComputerCode()
         {
             StringBuilder sb = new StringBuilder();
+            try
+            {
             ManagementObjectSearcher mos = new ManagementObjectSearcher();
             mos.Query = new ObjectQuery("Select SerialNumber from Win32_BaseBoard");
             ManagementObjectCollection manageCol = mos.Get();
@@ -136,6 +139,10 @@ namespace Miderel
                     sb.Append("CPU:" + pda.Value.ToString().Replace("\t", "")).Append("\t");
                     break;
                 }
+            }
+            }
+            catch (NotImplementedException)
+            {
             }
             sb.Append("Machine:" + System.Environment.MachineName.Replace("\t", "")).Append("\t");
             sb.Append("User:" + System.Environment.UserName.Replace("\t", ""));
