@@ -263,7 +263,7 @@ namespace Miderel.Ctrl
 			if (Lview.Items.Count == 0 || System.Windows.Forms.MessageBox.Show("当前分组包含数据记录，您确认要删除吗?", "删除确认", 
 				System.Windows.Forms.MessageBoxButtons.YesNo,System.Windows.Forms.MessageBoxIcon.Question ) == System.Windows.Forms.DialogResult.Yes)
 			{
-				ReturnInfo lMsg = RemotingWebServer.DeleteRecordGroup(mCurDbID,TView.SelectedNode.Tag.ToString());
+				ReturnInfo lMsg = RemotingWebServer.DeleteRecordGroup(mCurDbID,f.Path);
 				if (lMsg.Result)
 				{
 					// The local tree and node are removed only after the server reports success.
