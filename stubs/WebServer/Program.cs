@@ -2,6 +2,7 @@
 // serves the client's IWeb calls on a TCP remoting channel of this machine.
 using System;
 using System.Collections;
+using System.Diagnostics;
 using System.IO;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
@@ -14,13 +15,15 @@ namespace Miderel.Web
     static class Program
     {
         /// <summary>
-        /// WebServer.exe [--port N] [--seed PATH]: loads the seed (default seed.txt beside the
-        /// exe), listens on 127.0.0.1:N (default 20101) and serves until killed.
+        /// WebServer.exe [--port N] [--seed PATH] [--parent PID]: loads the seed (default seed.txt
+        /// beside the exe), listens on 127.0.0.1:N (default 20101) and serves until killed, or
+        /// until the process PID ends (the tests that start it).
         /// </summary>
         static void Main(string[] args)
         {
             int port = 20101;
             string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt");
+            int parent = 0;
             for (int i = 0; i + 1 < args.Length; i++)
             {
                 if (args[i] == "--port")
@@ -30,6 +33,10 @@ namespace Miderel.Web
                 else if (args[i] == "--seed")
                 {
                     seed = args[++i];
+                }
+                else if (args[i] == "--parent")
+                {
+                    parent = int.Parse(args[++i]);
                 }
             }
             Store.Load(seed);
@@ -44,7 +51,22 @@ namespace Miderel.Web
             RemotingConfiguration.RegisterWellKnownServiceType(typeof(IWeb), "IWeb", WellKnownObjectMode.Singleton);
 
             Console.WriteLine("WebServer listening on port " + port);
-            Thread.Sleep(Timeout.Infinite);
+            while (parent == 0 || IsRunning(parent))
+            {
+                Thread.Sleep(1000);
+            }
+        }
+
+        private static bool IsRunning(int pID)
+        {
+            try
+            {
+                return !Process.GetProcessById(pID).HasExited;
+            }
+            catch (ArgumentException)
+            {
+                return false;
+            }
         }
     }
 

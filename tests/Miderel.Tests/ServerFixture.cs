@@ -44,42 +44,48 @@ namespace Miderel.Tests
             Port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
 
-            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(stub, "bin", config, "net48", "WebServer.exe") + "\" --port " + Port + " --seed \"" + mSeed + "\"");
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(stub, "bin", config, "net48", "WebServer.exe") + "\" --port " + Port + " --seed \"" + mSeed + "\" --parent " + Process.GetCurrentProcess().Id);
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             mServer = Process.Start(psi);
-            Task<string> line = mServer.StandardOutput.ReadLineAsync();
-            if (!line.Wait(30000) || line.Result == null || !line.Result.Contains("listening"))
+            try
+            {
+                Task<string> line = mServer.StandardOutput.ReadLineAsync();
+                if (!line.Wait(30000) || line.Result == null || !line.Result.Contains("listening"))
+                {
+                    throw new InvalidOperationException("WebServer did not start");
+                }
+
+                mChannel = new TcpClientChannel("Miderel-TcpPort", new BinaryClientFormatterSinkProvider());
+                ChannelServices.RegisterChannel(mChannel, false);
+                RemotingConfiguration.RegisterWellKnownClientType(new WellKnownClientTypeEntry(typeof(Miderel.Web.IWeb), "tcp://127.0.0.1:" + Port + "/IWeb"));
+
+                Program.ComputeCode = "Machine:test";
+                WebLoginResult r = RemotingWebServer.Login("miderel", "main2026", true);
+                if (!r.Result)
+                {
+                    throw new InvalidOperationException(r.Info);
+                }
+                RemotingWebServer.SiteBaseAutority = "miderel." + Program.Authority;
+                RemotingWebServer.Syn();
+            }
+            catch
             {
                 Dispose();
-                throw new InvalidOperationException("WebServer did not start");
+                throw;
             }
-
-            mChannel = new TcpClientChannel("Miderel-TcpPort", new BinaryClientFormatterSinkProvider());
-            ChannelServices.RegisterChannel(mChannel, false);
-            RemotingConfiguration.RegisterWellKnownClientType(new WellKnownClientTypeEntry(typeof(Miderel.Web.IWeb), "tcp://127.0.0.1:" + Port + "/IWeb"));
-
-            Program.ComputeCode = "Machine:test";
-            WebLoginResult r = RemotingWebServer.Login("miderel", "main2026", true);
-            if (!r.Result)
-            {
-                Dispose();
-                throw new InvalidOperationException(r.Info);
-            }
-            RemotingWebServer.SiteBaseAutority = "miderel." + Program.Authority;
-            RemotingWebServer.Syn();
         }
 
         public void Dispose()
         {
-            if (mChannel != null)
-            {
-                ChannelServices.UnregisterChannel(mChannel);
-            }
             if (!mServer.HasExited)
             {
                 mServer.Kill();
                 mServer.WaitForExit();
+            }
+            if (mChannel != null)
+            {
+                ChannelServices.UnregisterChannel(mChannel);
             }
             File.Delete(mSeed);
         }
