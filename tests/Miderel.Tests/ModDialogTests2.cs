@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Miderel.Common.Search;
+using Miderel.Db.Condition;
+using Miderel.Db.Meta;
+using Miderel.Frm.Ctrl;
+using Miderel.Mod;
+using Miderel.Mod.Styles;
+using Miderel.Web;
+using Miderel.Web.Eles;
+using Xunit;
+
+namespace Miderel.Tests
+{
+    /// <summary>
+    /// Database-bound module settings: the slideshow dialog's OK path and the billboard condition.
+    /// </summary>
+    [Collection("Server")]
+    public class ModDialogTests2
+    {
+        public ModDialogTests2(ServerFixture pFixture)
+        {
+        }
+
+        private static T Field<T>(object pObj, string pName)
+        {
+            return (T)pObj.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObj);
+        }
+
+        private static void ClickOk(Form pForm)
+        {
+            pForm.GetType().GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pForm, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void DatapptOkStoresDatabaseAndImageSettingsAndReopensWithThem()
+        {
+            DbWithClassiInfo[] dbs = RemotingWebServer.GetDbList(0);
+            WebMod mod = new WebMod();
+            mod.Name = "多图展示";
+            mod.DsProvider = 2;
+            mod.Title = "";
+            Frm_2_Datappt dlg = Assert.IsType<Frm_2_Datappt>(WebModService.ModSetting(mod));
+            TreeView tv = Field<TreeView>(Field<CtrlCxDbCondition>(dlg, "ctrlCxDbCondition1"), "TViewDb");
+            tv.SelectedNode = tv.Nodes[tv.Nodes.Count - 1];
+            Field<NumericUpDown>(dlg, "NumWidth").Value = 320;
+            Field<ComboBox>(dlg, "CmbShowType").SelectedIndex = 1;
+            ClickOk(dlg);
+
+            Assert.Equal(DialogResult.OK, dlg.DialogResult);
+            DbExplorerCondition cnn = Assert.IsType<DbExplorerCondition>(mod.Condition);
+            Assert.Equal(dbs[dbs.Length - 1].DbId.ToString(), cnn.Db);
+            Assert.True(cnn.HasThumb);
+            WebDatDbImgList dat = new WebDatDbImgList(mod.Data);
+            Assert.Equal(320, dat.With);
+            Assert.Equal(1, dat.ShowTypeID);
+
+            // Reopened and confirmed unchanged, the module keeps its database and settings.
+            ClickOk(new Frm_2_Datappt(mod));
+            Assert.Equal(cnn.Db, mod.Condition.Db);
+            Assert.Equal(320, new WebDatDbImgList(mod.Data).With);
+        }
+
+        [Fact]
+        public void BillBoardConditionKeepsChosenDatabaseAndClassification()
+        {
+            DbWithClassiInfo[] dbs = RemotingWebServer.GetDbList(0);
+            DbWithClassiInfo db = dbs.First(d => (RemotingWebServer.GetDbClassifyFields(d.DbId) ?? new ClassifyField[0]).Any(f => f.Values != null && f.Values.Length > 1));
+            ClassifyField[] fields = RemotingWebServer.GetDbClassifyFields(db.DbId);
+            int fi = Array.FindLastIndex(fields, f => f.Values != null && f.Values.Length > 1);
+
+            // A tree raises AfterSelect only once it has a window handle, as when the dialog shows.
+            CtrlBillBoardCondition ctrl = new CtrlBillBoardCondition();
+            ctrl.CreateControl();
+            ctrl.SetCondition(null, dbs);
+            TreeView tv = Field<TreeView>(ctrl, "TViewDb");
+            tv.SelectedNode = tv.Nodes[Array.IndexOf(dbs, db)];
+            Field<RadioButton>(ctrl, "radioClassify").Checked = true;
+            Field<ComboBox>(ctrl, "CmbFeild").SelectedIndex = fi;
+            ComboBox values = Field<ComboBox>(ctrl, "CmbFeildValue");
+            values.SelectedIndex = values.Items.Count - 1;
+            BillBoardCondition cnn = ctrl.GetCondition();
+
+            Assert.Equal(db.DbId.ToString(), cnn.Db);
+            Assert.Equal(1, cnn.ExplorerType);
+            Assert.Equal(fields[fi].CrossId, cnn.CrossID);
+            Assert.Equal(fields[fi].Values[fields[fi].Values.Length - 1].ID, cnn.ClassId);
+
+            // Set back into a new control, the condition comes out the same.
+            CtrlBillBoardCondition again = new CtrlBillBoardCondition();
+            again.SetCondition(cnn, dbs);
+            again.CreateControl();
+            BillBoardCondition back = again.GetCondition();
+            Assert.Equal(cnn.Db, back.Db);
+            Assert.Equal(cnn.ExplorerType, back.ExplorerType);
+            Assert.Equal(cnn.CrossID, back.CrossID);
+            Assert.Equal(cnn.ClassId, back.ClassId);
+        }
+    }
+}
