@@ -20,7 +20,7 @@ namespace Miderel.Web
         /// <returns>
         /// 返回的数据包。
         /// </returns>
-        public virtual byte[] Register(byte[] pDat)
+        public byte[] Register(byte[] pDat)
         {
             return null;
         }
@@ -34,7 +34,7 @@ namespace Miderel.Web
         /// <returns>
         /// 返回的数据包。
         /// </returns>
-        public virtual byte[] Login(byte[] pDat)
+        public byte[] Login(byte[] pDat)
         {
             return null;
         }
@@ -45,7 +45,7 @@ namespace Miderel.Web
         /// <param name="pDat">
         /// 数据包。
         /// </param>
-        public virtual void Logout(byte[] pDat)
+        public void Logout(byte[] pDat)
         {
 
         }
@@ -59,7 +59,7 @@ namespace Miderel.Web
         /// <returns>
         /// 返回的数据包。
         /// </returns>
-        public virtual byte[] Syn(byte[] pDat)
+        public byte[] Syn(byte[] pDat)
         {
             return null;
         }
@@ -73,7 +73,7 @@ namespace Miderel.Web
         /// <returns>
         /// 返回的数据包。
         /// </returns>
-        public virtual byte[] Site(byte[] pDat)
+        public byte[] Site(byte[] pDat)
         {
             return null;
         }
@@ -87,7 +87,7 @@ namespace Miderel.Web
         /// <returns>
         /// 返回的数据包。
         /// </returns>
-        public virtual byte[] ReadRes(byte[] pDat)
+        public byte[] ReadRes(byte[] pDat)
         {
             return null;
         }
@@ -95,12 +95,12 @@ namespace Miderel.Web
         /// <summary>
         /// Currently always returns null.
         /// </summary>
-        public virtual byte[] GZipDbService(byte[] pDat)
+        public byte[] GZipDbService(byte[] pDat)
         {
             return null;
         }
 
-        public virtual byte[] DbService(byte[] pDat)
+        public byte[] DbService(byte[] pDat)
         {
             return null;
         }
@@ -108,7 +108,7 @@ namespace Miderel.Web
         /// <summary>
         /// Currently always returns null, whatever file name and version are given.
         /// </summary>
-        public virtual byte[] Download(string pFileName,string pDotNetVersion)
+        public byte[] Download(string pFileName,string pDotNetVersion)
         {
             return null;
         }

@@ -34,6 +34,14 @@ namespace Miderel.Web
             return SiteBaseAutority;
         }
 
+        /// <summary>
+        /// 远程服务的代理。IWeb的方法不是虚方法，经返回值调用才生成callvirt，Mono才会把调用交给代理
+        /// </summary>
+        private static IWeb Proxy()
+        {
+            return new IWeb();
+        }
+
         private static List<byte> Request(string pOp)
         {
             List<byte> L = new List<byte>();
@@ -54,7 +62,7 @@ namespace Miderel.Web
 
         internal static byte[] Download(string pFileName, string pDotNetVersion)
         {
-            return new IWeb().Download(pFileName, pDotNetVersion);
+            return Proxy().Download(pFileName, pDotNetVersion);
         }
 
         internal static ReturnInfo CheckUpdate(string pServerCode, int pVersion, string pComputeCode)
@@ -63,7 +71,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pServerCode);
             BaseGodProvider.Put(L, pVersion);
             BaseGodProvider.Put(L, pComputeCode);
-            return ToReturnInfo(new IWeb().Login(L.ToArray()));
+            return ToReturnInfo(Proxy().Login(L.ToArray()));
         }
 
         internal static WebLoginResult Login(string pName, string pPwd, bool pForce)
@@ -75,7 +83,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pForce);
             BaseGodProvider.Put(L, Program.Version);
             BaseGodProvider.Put(L, Program.ComputeCode);
-            byte[] bs = new IWeb().Login(L.ToArray());
+            byte[] bs = Proxy().Login(L.ToArray());
             WebLoginResult r = new WebLoginResult();
             int b = BaseGodProvider.Get(bs, 0, out r.Result);
             b = BaseGodProvider.Get(bs, b, out r.Info);
@@ -94,7 +102,7 @@ namespace Miderel.Web
 
         internal static void Logout()
         {
-            new IWeb().Logout(Request("Logout").ToArray());
+            Proxy().Logout(Request("Logout").ToArray());
         }
 
         /// <summary>
@@ -102,7 +110,7 @@ namespace Miderel.Web
         /// </summary>
         internal static WebSiteInfo Syn()
         {
-            WebSite = new WebSiteInfo(new IWeb().Syn(Request("Syn").ToArray()));
+            WebSite = new WebSiteInfo(Proxy().Syn(Request("Syn").ToArray()));
             return WebSite;
         }
 
@@ -122,7 +130,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pRid);
             BaseGodProvider.Put(L, pPath);
             WebSiteOutline r;
-            BaseGodProvider.Get(new IWeb().Register(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().Register(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -131,7 +139,7 @@ namespace Miderel.Web
             List<byte> L = Request("GetWebSiteOutLine");
             BaseGodProvider.Put(L, pSiteID);
             WebSiteOutline r;
-            BaseGodProvider.Get(new IWeb().Site(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().Site(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -140,7 +148,7 @@ namespace Miderel.Web
             List<byte> L = Request("SetSiteLevel");
             BaseGodProvider.Put(L, pSiteName);
             BaseGodProvider.Put(L, pLevel);
-            return ToReturnInfo(new IWeb().Site(L.ToArray()));
+            return ToReturnInfo(Proxy().Site(L.ToArray()));
         }
 
         #endregion
@@ -162,14 +170,14 @@ namespace Miderel.Web
             {
                 BaseGodProvider.Put(L, (WebPage)pPage);
             }
-            return ToReturnInfo(new IWeb().Site(L.ToArray()));
+            return ToReturnInfo(Proxy().Site(L.ToArray()));
         }
 
         internal static ReturnInfo DeleteWebPage(uint pID)
         {
             List<byte> L = Request("DeleteWebPage");
             BaseGodProvider.Put(L, pID);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.CurSite.Pages.Remove(pID);
@@ -181,7 +189,7 @@ namespace Miderel.Web
         {
             List<byte> L = Request("DeleteMasterPage");
             BaseGodProvider.Put(L, pID);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.MasterPages.Remove(pID);
@@ -193,7 +201,7 @@ namespace Miderel.Web
         {
             List<byte> L = Request("SetStartPage");
             BaseGodProvider.Put(L, pID);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.CurSite.StartPage = pID;
@@ -232,7 +240,7 @@ namespace Miderel.Web
             List<byte> L = Request("ReadTextPiece");
             BaseGodProvider.Put(L, pID);
             TextPieceInfo r;
-            BaseGodProvider.Get(new IWeb().ReadRes(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().ReadRes(L.ToArray()), 0, out r);
             // 副本编号不在数据包中：服务端答的是当前站点副本的片段
             if (r != null && r.SiteID == WebSite.ID)
             {
@@ -250,7 +258,7 @@ namespace Miderel.Web
             pTextPiece.SiteCopyID = WebSite.CurSite.ID;
             List<byte> L = Request("CreateTextPiece");
             BaseGodProvider.Put(L, pTextPiece);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 pTextPiece.ID = uint.Parse(ri.Info);
@@ -263,7 +271,7 @@ namespace Miderel.Web
         {
             List<byte> L = Request("UpdateTextPiece");
             BaseGodProvider.Put(L, pTextPiece);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.TextPieces[pTextPiece.ID] = pTextPiece.ToSiteResInfo();
@@ -280,7 +288,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pID);
             BaseGodProvider.Put(L, pKind);
             ImgInfo r;
-            BaseGodProvider.Get(new IWeb().ReadRes(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().ReadRes(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -298,7 +306,7 @@ namespace Miderel.Web
             List<byte> L = Request("CreateImage");
             BaseGodProvider.Put(L, pImg);
             BaseGodProvider.Put(L, pThumbSize);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 pImg.ID = uint.Parse(ri.Info);
@@ -317,7 +325,7 @@ namespace Miderel.Web
             List<byte> L = Request("UpdateImage");
             BaseGodProvider.Put(L, pImg);
             BaseGodProvider.Put(L, pThumbSize);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.Images[pImg.ID] = pImg.ToSiteResInfo();
@@ -334,7 +342,7 @@ namespace Miderel.Web
             List<byte> L = Request("GetDbList");
             BaseGodProvider.Put(L, pFlag);
             DbWithClassiInfo[] r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -343,7 +351,7 @@ namespace Miderel.Web
             List<byte> L = Request("GetDbAggregationFields");
             BaseGodProvider.Put(L, pDbId);
             AggregationField[] r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -352,7 +360,7 @@ namespace Miderel.Web
             List<byte> L = Request("GetDbClassifyFields");
             BaseGodProvider.Put(L, pDbId);
             ClassifyField[] r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -362,7 +370,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pClassifyID);
             CClassify r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -374,7 +382,7 @@ namespace Miderel.Web
             List<byte> L = Request("GetGroupList");
             BaseGodProvider.Put(L, pDbId);
             IdName[] r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -389,7 +397,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pStart);
             BaseGodProvider.Put(L, pCount);
             CRecord4WebPage r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -399,7 +407,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecordID);
             CRecord r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -411,7 +419,7 @@ namespace Miderel.Web
             List<byte> L = Request("CreateRecord");
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecord);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         internal static ReturnInfo UpdateRecord(int pDbId, CRecord pRecord, bool pReview)
@@ -420,7 +428,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecord);
             BaseGodProvider.Put(L, pReview);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         internal static ReturnInfo DeleteRecord(int pDbId, uint pRecordID, string pGroup)
@@ -429,7 +437,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecordID);
             BaseGodProvider.Put(L, pGroup);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         internal static ReturnInfo DeleteRecordGroup(int pDbId, string pGroup)
@@ -437,7 +445,7 @@ namespace Miderel.Web
             List<byte> L = Request("DeleteRecordGroup");
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pGroup);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         internal static ReturnInfo MoveRecordGroup(int pDbId, uint pRecordID, string pOldGroup, string pNewGroup)
@@ -447,7 +455,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pRecordID);
             BaseGodProvider.Put(L, pOldGroup);
             BaseGodProvider.Put(L, pNewGroup);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         internal static ReturnInfo AddRecordToGroup(int pDbId, uint pRecordID, string pGroup)
@@ -456,7 +464,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecordID);
             BaseGodProvider.Put(L, pGroup);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         internal static CThumb ReadRecordThumb(int pDbId, uint pRecordID)
@@ -465,7 +473,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecordID);
             CThumb r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -477,7 +485,7 @@ namespace Miderel.Web
             List<byte> L = Request("UploadRecordImg");
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pImg);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         internal static ReturnInfo DeleteRecordImg(int pDbId, uint pRecordID)
@@ -485,7 +493,7 @@ namespace Miderel.Web
             List<byte> L = Request("DeleteRecordImg");
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecordID);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         internal static CObject[] GetRecordFileObjects(int pDbId, uint pRecordID)
@@ -494,7 +502,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecordID);
             CObject[] r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -507,7 +515,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pObj);
             CObjID r;
-            BaseGodProvider.Get(new IWeb().DbService(L.ToArray()), 0, out r);
+            BaseGodProvider.Get(Proxy().DbService(L.ToArray()), 0, out r);
             return r;
         }
 
@@ -521,7 +529,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pID);
             BaseGodProvider.Put(L, pPos);
             BaseGodProvider.Put(L, pData);
-            new IWeb().DbService(L.ToArray());
+            Proxy().DbService(L.ToArray());
         }
 
         internal static ReturnInfo DeleteRecordFile(int pDbId, uint pRecordID, CObjID pFileID)
@@ -530,7 +538,7 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pDbId);
             BaseGodProvider.Put(L, pRecordID);
             BaseGodProvider.Put(L, pFileID);
-            return ToReturnInfo(new IWeb().DbService(L.ToArray()));
+            return ToReturnInfo(Proxy().DbService(L.ToArray()));
         }
 
         #endregion
