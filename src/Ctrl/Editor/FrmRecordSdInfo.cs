@@ -211,8 +211,8 @@ namespace Miderel.Ctrl.Editor
 
         /// <summary>
         /// Copies form fields into Meta and reports whether any changed. Slots are 0 title, 1
-        /// group, 2 keywords, 3 contact, 4 phone, 5 e-mail, 6 HTML, 7 classification ID as text and
-        /// 9 date. On a fresh record every slot is null, so the first sync always marks it dirty.
+        /// group, 2 keywords, 3 contact, 4 phone, 5 e-mail, 6 HTML, 7 classification ID as text, 8
+        /// 求 or 供 and 9 date. On a fresh record every slot is null, so the first sync always marks it dirty.
         /// </summary>
         private bool SynRecord()
         {
@@ -236,6 +236,11 @@ namespace Miderel.Ctrl.Editor
 			if (mCRecord.Meta[9] != this.TxtPrice.Text)
 			{
 				mCRecord.Meta[9] = this.TxtPrice.Text;
+				lIsDirty = true;
+			}
+			if (mCRecord.Meta[8] != (this.radioQiugou.Checked ? "求" : "供"))
+			{
+				mCRecord.Meta[8] = this.radioQiugou.Checked ? "求" : "供";
 				lIsDirty = true;
 			}
 			if (mCRecord.Meta[4] != this.TxtTel.Text)
