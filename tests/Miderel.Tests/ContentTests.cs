@@ -1,9 +1,68 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
+using Miderel.Base;
 using Miderel.Caibian;
+using Miderel.Common;
+using Miderel.Ctrl.Editor;
+using Miderel.Web;
 using Xunit;
 
 namespace Miderel.Tests
 {
+    /// <summary>
+    /// Record editors of the content manager, saved through their own SaveRecord against the stand-in.
+    /// </summary>
+    [Collection("Server")]
+    public class ContentTests
+    {
+        public ContentTests(ServerFixture pFixture)
+        {
+        }
+
+        private static object Call(object pObj, string pName, params object[] pArgs)
+        {
+            return pObj.GetType().GetMethod(pName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pObj, pArgs);
+        }
+
+        private static T Ctl<T>(object pObj, string pName)
+        {
+            return (T)pObj.GetType().GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pObj);
+        }
+
+        [Fact]
+        public void NewsRecordSavedByItsEditorIsListedInItsGroupThenDeleted()
+        {
+            FrmRecordNews f = new FrmRecordNews("/公司新闻", null);
+            Call(f, "FrmRecordNews_Load", f, EventArgs.Empty);
+            Ctl<TextBox>(f, "TxtTitle").Text = "新品发布";
+            ReturnInfo r = (ReturnInfo)Call(f, "SaveRecord", true);
+            Assert.True(r.Result, r.Info);
+            uint id = f.mCRecord.ID;
+
+            // CtrlContentManager reloads the last page after a new record
+            CRecord4WebPage page = RemotingWebServer.GetRecordBySiteGroup(SysDbDefines.资讯库标识, "/公司新闻", -1, 25);
+            Assert.Contains(page.RecordList, x => x.ID == id && x.Title == "新品发布");
+
+            Assert.True(RemotingWebServer.DeleteRecord(SysDbDefines.资讯库标识, id, "/公司新闻").Result);
+            page = RemotingWebServer.GetRecordBySiteGroup(SysDbDefines.资讯库标识, "/公司新闻", -1, 25);
+            Assert.DoesNotContain(page.RecordList ?? new CRecord4Web[0], x => x.ID == id);
+        }
+
+        [Fact]
+        public void SupplyDemandRecordKeepsItsDemandChoice()
+        {
+            FrmRecordSdInfo f = new FrmRecordSdInfo("/求购", null);
+            Call(f, "FrmRecordNews_Load", f, EventArgs.Empty);
+            Ctl<TextBox>(f, "TxtTitle").Text = "求购显示器";
+            Ctl<RadioButton>(f, "radioQiugou").Checked = true;
+            ReturnInfo r = (ReturnInfo)Call(f, "SaveRecord", true);
+            Assert.True(r.Result, r.Info);
+
+            Assert.Equal("求", RemotingWebServer.GetRecord(SysDbDefines.供求库标识, f.mCRecord.ID).Meta[8]);
+        }
+    }
+
     public class ContentEditorTests
     {
         [Fact]
