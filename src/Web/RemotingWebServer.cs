@@ -534,5 +534,39 @@ namespace Miderel.Web
         }
 
         #endregion
+
+        #region 网站信息
+
+        /// <summary>
+        /// 保存网站基本信息，成功后替换WebSite.BaseInfo
+        /// </summary>
+        internal static ReturnInfo SaveSiteBaseInfo(WebSiteBaseInfo pBaseInfo)
+        {
+            List<byte> L = Request("SaveSiteBaseInfo");
+            BaseGodProvider.Put(L, pBaseInfo);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                WebSite.BaseInfo = pBaseInfo;
+            }
+            return ri;
+        }
+
+        /// <summary>
+        /// 保存网站责任者信息，成功后替换WebSite.Owner
+        /// </summary>
+        internal static ReturnInfo SaveSiteOwner(WebSiteOwner pOwner)
+        {
+            List<byte> L = Request("SaveSiteOwner");
+            BaseGodProvider.Put(L, pOwner);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                WebSite.Owner = pOwner;
+            }
+            return ri;
+        }
+
+        #endregion
     }
 }
