@@ -552,7 +552,7 @@ namespace Miderel.Web
         {
             List<byte> L = Request("SaveSiteBaseInfo");
             BaseGodProvider.Put(L, pBaseInfo);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.BaseInfo = pBaseInfo;
@@ -567,7 +567,7 @@ namespace Miderel.Web
         {
             List<byte> L = Request("SaveSiteOwner");
             BaseGodProvider.Put(L, pOwner);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.Owner = pOwner;
