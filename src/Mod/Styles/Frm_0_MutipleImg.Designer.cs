@@ -97,10 +97,9 @@ namespace Miderel.Mod.Styles
             // 
             this.CmbShowType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmbShowType.Items.AddRange(new object[] {
-            "焦点图片",
-            "平铺",
-            "向左滚动",
-            "向上滚动"});
+            "幻灯片轮换",
+            "水平滚动",
+            "垂直滚动"});
             this.CmbShowType.Location = new System.Drawing.Point(90, 68);
             this.CmbShowType.Name = "CmbShowType";
             this.CmbShowType.Size = new System.Drawing.Size(110, 20);
