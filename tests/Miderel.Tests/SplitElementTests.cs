@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Miderel.Mod;
+using Miderel.Web;
+using Miderel.Web.Eles;
+using Miderel.Web.Meta;
+using Xunit;
+
+namespace Miderel.Tests
+{
+    /// <summary>
+    /// Split elements and hidden modules, through the dialogs' own OK handlers.
+    /// </summary>
+    public class SplitElementTests
+    {
+        internal static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        internal static void Ok(Form f)
+        {
+            f.GetType().GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// A page with one split whose FixPane and FreePane are numbered by AddEle.
+        /// </summary>
+        private static WebPage PageWithSplit(out SplitPane sp)
+        {
+            WebPage page = new WebPage();
+            sp = new SplitPane();
+            sp.FixPane = new WebPane();
+            sp.FreePane = new WebPane();
+            sp.ID = page.GetNewEleID();
+            sp.Parent = 1;
+            page.AddEle(sp);
+            return page;
+        }
+
+        [Fact]
+        public void ShowHiddenModPutsCheckedModuleIntoPaneOrMasterArea()
+        {
+            SplitPane sp;
+            WebPage page = PageWithSplit(out sp);
+            WebMod m1 = new WebMod { ID = 600, Name = "图片" };
+            WebMod m2 = new WebMod { ID = 601, Name = "页脚" };
+            page.Eles.Add(m1);
+            page.Eles.Add(m2);
+
+            FrmShowHiddenMod f = new FrmShowHiddenMod(sp.FreePane, page);
+            ListView lv = Field<ListView>(f, "LViewMods");
+            Assert.Equal(2, lv.Items.Count);
+            lv.Items.Cast<ListViewItem>().First(i => i.Tag == m1).Checked = true;
+            Ok(f);
+            Assert.Same(m1, sp.FreePane.Eles.Single());
+            Assert.Equal(sp.FreePane.ID, m1.Parent);
+            Assert.DoesNotContain(m1, page.Eles);
+
+            // An area of the master page (not held by this page): the module stays at page level
+            // under that area and is no longer hidden.
+            f = new FrmShowHiddenMod(12, page);
+            lv = Field<ListView>(f, "LViewMods");
+            lv.Items[0].Checked = true;
+            Ok(f);
+            Assert.Contains(m2, page.Eles);
+            Assert.Equal(12, m2.Parent);
+        }
+
+        [Fact]
+        public void HorizontalSplitGrowingToThreePanesGetsNewPaneId()
+        {
+            SplitPane sp;
+            WebPage page = PageWithSplit(out sp);
+            ListPane lp = new ListPane();
+            lp.ID = page.GetNewEleID();
+            lp.Parent = sp.FreePane.ID;
+            Ok(new FrmSplitEleH(lp));
+            page.AddEle(lp);
+            Assert.Equal(2, lp.Panes.Count);
+
+            FrmSplitEleH f = new FrmSplitEleH(lp);
+            Field<NumericUpDown>(f, "NumCount").Value = 3;
+            Ok(f);
+            page.UpdateEle(lp);
+            Assert.False(lp.WithVSplit);
+            Assert.Equal(3, lp.Panes.Count);
+            Assert.NotEqual(0, lp.Panes[2].ID);
+            int[] ids = lp.Panes.Select(p => p.ID).Concat(new[] { lp.ID, sp.ID, sp.FixPane.ID, sp.FreePane.ID }).ToArray();
+            Assert.Equal(ids.Length, ids.Distinct().Count());
+        }
+    }
+}
