@@ -34,7 +34,9 @@ namespace Miderel.Frm.Ctrl
             BackgroundStyle vStyle = new BackgroundStyle();
             if (this.LabColor.BackColor != Color.Transparent)
             {
-                vStyle.Color = ColorTranslator.ToHtml(this.LabColor.BackColor);
+                // Always "#RRGGBB", also for colours that have a name.
+                Color vColor = this.LabColor.BackColor;
+                vStyle.Color = "#" + vColor.R.ToString("X2") + vColor.G.ToString("X2") + vColor.B.ToString("X2");
             }
             if (this.TxtImg.Text.Length > 0)
             {
