@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Miderel.Base;
 using Miderel.Mod;
 using Miderel.Web;
 using Miderel.Web.Eles;
@@ -90,6 +91,44 @@ namespace Miderel.Tests
             Assert.NotEqual(0, lp.Panes[2].ID);
             int[] ids = lp.Panes.Select(p => p.ID).Concat(new[] { lp.ID, sp.ID, sp.FixPane.ID, sp.FreePane.ID }).ToArray();
             Assert.Equal(ids.Length, ids.Distinct().Count());
+        }
+    }
+
+    [Collection("Server")]
+    public class SplitElementServerTests
+    {
+        public SplitElementServerTests(ServerFixture pFixture)
+        {
+        }
+
+        [Fact]
+        public void SplitSetThroughFrmSplitEle2IsSavedWithThePage()
+        {
+            WebPage page = new WebPage();
+            page.Name = "s" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ReturnInfo ri = RemotingWebServer.UpdatePage(page);
+            Assert.True(ri.Result, ri.Info);
+            page.ID = uint.Parse(ri.Info);
+
+            // As AddSplitEle does: a fresh element with its ID and area, added only on OK.
+            SplitPane sp = new SplitPane();
+            FrmSplitEle2 f = new FrmSplitEle2(sp);
+            sp.ID = page.GetNewEleID();
+            sp.Parent = 1;
+            SplitElementTests.Field<RadioButton>(f, "RadioRight").Checked = true;
+            SplitElementTests.Field<NumericUpDown>(f, "NumFixWidth").Value = 240;
+            SplitElementTests.Ok(f);
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            page.AddEle(sp);
+            Assert.True(RemotingWebServer.UpdatePage(page).Result);
+
+            RemotingWebServer.Syn();
+            SplitPane back = (SplitPane)RemotingWebServer.WebSite.CurSite.Pages[page.ID].Eles.Single();
+            Assert.Equal(sp.ID, back.ID);
+            Assert.False(back.DockLeft);
+            Assert.Equal(240, back.FixPane.Width);
+            Assert.NotEqual(0, back.FixPane.ID);
+            Assert.NotEqual(back.FixPane.ID, back.FreePane.ID);
         }
     }
 }
