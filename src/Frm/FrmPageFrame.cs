@@ -177,6 +177,7 @@ namespace Miderel.Frm
 				{
 					if (mForm.ShowDialog() == DialogResult.OK)
 					{
+						mPage.UpdateEle((WebEle)TView1.SelectedNode.Tag);
 						IsEdit = true;
 					}
 				}
