@@ -534,5 +534,82 @@ namespace Miderel.Web
         }
 
         #endregion
+
+        #region 站点资源管理
+
+        /// <summary>
+        /// 按资源类型(2 Flash, 3 文件, 4 多媒体，同WebSiteInfo.GetPathList)取缓存的列表
+        /// </summary>
+        private static SortedList<uint, SiteResInfo> GetFileList(byte pResType)
+        {
+            if (pResType == 2)
+            {
+                return WebSite.Flashs;
+            }
+            if (pResType == 3)
+            {
+                return WebSite.Files;
+            }
+            return WebSite.Movies;
+        }
+
+        /// <summary>
+        /// 上传Flash、多媒体或文件(ResType为2、4、3)；ID为0时新建，成功时Info为新ID，否则替换该资源
+        /// </summary>
+        internal static ReturnInfo UploadSiteFile(FileObj pFile)
+        {
+            pFile.SiteID = WebSite.ID;
+            List<byte> L = Request("UploadSiteFile");
+            BaseGodProvider.Put(L, pFile);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                if (pFile.ID == 0)
+                {
+                    pFile.ID = uint.Parse(ri.Info);
+                }
+                GetFileList(pFile.ResType)[pFile.ID] = pFile.ToSiteResInfo();
+            }
+            return ri;
+        }
+
+        internal static ReturnInfo DeleteSiteFile(uint pID, byte pResType)
+        {
+            List<byte> L = Request("DeleteSiteFile");
+            BaseGodProvider.Put(L, pID);
+            BaseGodProvider.Put(L, pResType);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                GetFileList(pResType).Remove(pID);
+            }
+            return ri;
+        }
+
+        internal static ReturnInfo DeleteImage(uint pID)
+        {
+            List<byte> L = Request("DeleteImage");
+            BaseGodProvider.Put(L, pID);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                WebSite.Images.Remove(pID);
+            }
+            return ri;
+        }
+
+        internal static ReturnInfo DeleteTextPiece(uint pID)
+        {
+            List<byte> L = Request("DeleteTextPiece");
+            BaseGodProvider.Put(L, pID);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                WebSite.TextPieces.Remove(pID);
+            }
+            return ri;
+        }
+
+        #endregion
     }
 }
