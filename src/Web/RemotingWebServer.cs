@@ -603,7 +603,7 @@ namespace Miderel.Web
             pFile.SiteID = WebSite.ID;
             List<byte> L = Request("UploadSiteFile");
             BaseGodProvider.Put(L, pFile);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 if (pFile.ID == 0)
@@ -620,7 +620,7 @@ namespace Miderel.Web
             List<byte> L = Request("DeleteSiteFile");
             BaseGodProvider.Put(L, pID);
             BaseGodProvider.Put(L, pResType);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 GetFileList(pResType).Remove(pID);
@@ -632,7 +632,7 @@ namespace Miderel.Web
         {
             List<byte> L = Request("DeleteImage");
             BaseGodProvider.Put(L, pID);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.Images.Remove(pID);
@@ -644,7 +644,7 @@ namespace Miderel.Web
         {
             List<byte> L = Request("DeleteTextPiece");
             BaseGodProvider.Put(L, pID);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 WebSite.TextPieces.Remove(pID);

@@ -1,0 +1,121 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Miderel.Base;
+using Miderel.Ctrl;
+using Miderel.Db.Meta;
+using Miderel.Frm;
+using Miderel.Web;
+using Xunit;
+
+namespace Miderel.Tests
+{
+    /// <summary>
+    /// 我的资源: CtrlSiteRes, the dialogs it opens and the resource picker, against the stand-in.
+    /// </summary>
+    [Collection("Server")]
+    public class SiteResTests
+    {
+        public SiteResTests(ServerFixture pFixture)
+        {
+        }
+
+        static T Get<T>(object pObj, string pName)
+        {
+            return (T)pObj.GetType().GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(pObj);
+        }
+
+        static object Call(object pObj, string pName, params object[] pArgs)
+        {
+            return pObj.GetType().GetMethod(pName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pObj, pArgs);
+        }
+
+        static void Click(object pObj, string pName)
+        {
+            Call(pObj, pName, null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void ImageUploadedThroughFrmUploadImageShowsUnderItsFolderAndReadsBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "res_logo.png");
+            using (Bitmap bmp = new Bitmap(8, 6))
+            {
+                bmp.Save(file, ImageFormat.Png);
+            }
+            // What TbarOpen_Click does after the file dialog
+            FrmUploadImage frm = new FrmUploadImage("标志\\小图", false, Size.Empty, 0, "");
+            Get<OpenFileDialog>(frm, "OpenDlg").FileName = file;
+            Get<ImgInfo>(frm, "mImgInfo").Ext = "png";
+            Get<TextBox>(frm, "TxtTitle").Text = "logo";
+            Click(frm, "TbarUpdate_Click");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            uint id = frm.UploadResInfo.ID;
+
+            CtrlSiteRes ctrl = new CtrlSiteRes();
+            ctrl.Init("图片", false, "", true);
+            TreeNode root = Get<TreeView>(ctrl, "TView").Nodes[0];
+            TreeNode sub = FindByText(FindByText(root, "标志"), "小图");
+            Assert.Contains(sub.Nodes.Cast<TreeNode>(), n => n.Tag is SiteResInfo r && r.ID == id);
+
+            Assert.Equal(File.ReadAllBytes(file), RemotingWebServer.ReadImage(id, 0).Data);
+        }
+
+        static TreeNode FindByText(TreeNode pParent, string pText)
+        {
+            foreach (TreeNode n in pParent.Nodes)
+            {
+                if (n.Text == pText)
+                {
+                    return n;
+                }
+            }
+            throw new Exception("no node " + pText);
+        }
+
+        [Fact]
+        public void TextPieceCreatedAndDeletedThroughCtrlSiteRes()
+        {
+            CtrlSiteRes ctrl = new CtrlSiteRes();
+            ctrl.Init("文本", false, "", true);
+            // The dialog TbarAdd_Click opens for the folder 公告
+            FrmTextPiece frm = new FrmTextPiece(null, "公告");
+            Control piece = Get<Control>(frm, "ctrTextPiece1");
+            Get<TextBox>(piece, "TxtTitle").Text = "开业";
+            Get<RichTextBox>(piece, "TxtContent").Text = "本店开业";
+            Click(frm, "btnOk_Click");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+
+            Call(ctrl, "LoadRes", "公告");
+            ListView list = Get<ListView>(ctrl, "LView");
+            SiteResInfo res = (SiteResInfo)Assert.Single(list.Items.Cast<ListViewItem>(), i => ((SiteResInfo)i.Tag).Title == "开业").Tag;
+            Assert.Equal("本店开业", RemotingWebServer.ReadTextPiece(res.ID).Content);
+
+            Assert.True(((ReturnInfo)Call(ctrl, "DeleteRes", res)).Result);
+            Assert.False(RemotingWebServer.WebSite.TextPieces.ContainsKey(res.ID));
+            Assert.Null(RemotingWebServer.ReadTextPiece(res.ID));
+        }
+
+        [Fact]
+        public void FrmChoiseResListsOnlyTheAskedFormatAndReturnsTheChosenOne()
+        {
+            TextPieceInfo list = new TextPieceInfo { Title = "菜单", Content = "首页", DataFormat = 2, CreateDt = DateTime.Now };
+            TextPieceInfo para = new TextPieceInfo { Title = "段落", Content = "正文", DataFormat = 4, CreateDt = DateTime.Now };
+            Assert.True(RemotingWebServer.CreateTextPiece(list).Result);
+            Assert.True(RemotingWebServer.CreateTextPiece(para).Result);
+
+            FrmChoiseRes frm = new FrmChoiseRes("文本", false, "2");
+            ListView lv = Get<ListView>(Get<CtrlSiteRes>(frm, "ctrlSiteRes1"), "LView");
+            Assert.DoesNotContain(lv.Items.Cast<ListViewItem>(), i => ((SiteResInfo)i.Tag).ID == para.ID);
+            IntPtr handle = lv.Handle; // Mono reports a ListView's selection only once it has a handle
+            lv.Items.Cast<ListViewItem>().First(i => ((SiteResInfo)i.Tag).ID == list.ID).Selected = true;
+            Click(frm, "btnOk_Click");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            Assert.Equal(list.ID, frm.SelectedRes.ID);
+        }
+    }
+}
