@@ -534,5 +534,81 @@ namespace Miderel.Web
         }
 
         #endregion
+
+        #region 帐户
+
+        /// <summary>
+        /// 修改登录站点的管理密码；成功后以新密码继续请求
+        /// </summary>
+        internal static ReturnInfo ChangePassword(string pOldPwd, string pNewPwd)
+        {
+            List<byte> L = Request("ChangePassword");
+            BaseGodProvider.Put(L, pOldPwd);
+            BaseGodProvider.Put(L, pNewPwd);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                mPassword = pNewPwd;
+            }
+            return ri;
+        }
+
+        /// <summary>
+        /// 取下级站点的管理密码，只有其上级站点可取；成功时Info为密码
+        /// </summary>
+        internal static ReturnInfo GetSubSitePassword(string pSiteName)
+        {
+            List<byte> L = Request("GetSubSitePassword");
+            BaseGodProvider.Put(L, pSiteName);
+            return ToReturnInfo(new IWeb().Site(L.ToArray()));
+        }
+
+        /// <summary>
+        /// 添加本站员工（WebMember的包不含密码，密码另行发送）；成功时Info为新ID
+        /// </summary>
+        internal static ReturnInfo AddMember(WebMember pMember)
+        {
+            pMember.SiteID = WebSite.ID;
+            List<byte> L = Request("AddMember");
+            BaseGodProvider.Put(L, pMember);
+            BaseGodProvider.Put(L, pMember.Password);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                pMember.ID = uint.Parse(ri.Info);
+                if (WebSite.Members == null)
+                {
+                    WebSite.Members = new Dictionary<string, WebMember>();
+                }
+                WebSite.Members[pMember.UserName] = pMember;
+            }
+            return ri;
+        }
+
+        /// <summary>
+        /// 把客户站点转到代理商pAgentID下；转走的站点不再是本站的直接下级
+        /// </summary>
+        internal static ReturnInfo MoveSubSites(uint[] pSiteIDs, uint pAgentID)
+        {
+            List<byte> L = Request("MoveSubSites");
+            BaseGodProvider.Put(L, pSiteIDs);
+            BaseGodProvider.Put(L, pAgentID);
+            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            if (ri.Result && WebSite.SubSites != null)
+            {
+                List<WebSiteNameInfo> kSites = new List<WebSiteNameInfo>();
+                foreach (WebSiteNameInfo s in WebSite.SubSites)
+                {
+                    if (Array.IndexOf(pSiteIDs, s.ID) < 0)
+                    {
+                        kSites.Add(s);
+                    }
+                }
+                WebSite.SubSites = kSites.ToArray();
+            }
+            return ri;
+        }
+
+        #endregion
     }
 }
