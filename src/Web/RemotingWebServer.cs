@@ -587,7 +587,7 @@ namespace Miderel.Web
             List<byte> L = Request("ChangePassword");
             BaseGodProvider.Put(L, pOldPwd);
             BaseGodProvider.Put(L, pNewPwd);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 mPassword = pNewPwd;
@@ -602,7 +602,7 @@ namespace Miderel.Web
         {
             List<byte> L = Request("GetSubSitePassword");
             BaseGodProvider.Put(L, pSiteName);
-            return ToReturnInfo(new IWeb().Site(L.ToArray()));
+            return ToReturnInfo(Proxy().Site(L.ToArray()));
         }
 
         /// <summary>
@@ -614,7 +614,7 @@ namespace Miderel.Web
             List<byte> L = Request("AddMember");
             BaseGodProvider.Put(L, pMember);
             BaseGodProvider.Put(L, pMember.Password);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
                 pMember.ID = uint.Parse(ri.Info);
@@ -635,7 +635,7 @@ namespace Miderel.Web
             List<byte> L = Request("MoveSubSites");
             BaseGodProvider.Put(L, pSiteIDs);
             BaseGodProvider.Put(L, pAgentID);
-            ReturnInfo ri = ToReturnInfo(new IWeb().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result && WebSite.SubSites != null)
             {
                 List<WebSiteNameInfo> kSites = new List<WebSiteNameInfo>();

@@ -18,23 +18,7 @@ namespace Miderel.Web
         /// </summary>
         static bool IsAncestor(SiteData pAncestor, SiteData pSite)
         {
-            uint id = pSite.ParentID;
-            // The walk stops at the top, at an unknown site or after as many steps as there are
-            // sites, so a loop in the parents cannot hang it.
-            for (int i = 0; i < Store.Sites.Count && id != 0; i++)
-            {
-                if (id == pAncestor.ID)
-                {
-                    return true;
-                }
-                SiteData s;
-                if (!Store.Sites.TryGetValue(id, out s))
-                {
-                    return false;
-                }
-                id = s.ParentID;
-            }
-            return false;
+            return pSite.ID != pAncestor.ID && Store.IsSelfOrAncestor(pAncestor, pSite);
         }
 
         static byte[] Op_ChangePassword(Req r)
