@@ -131,6 +131,19 @@ namespace Miderel.Web
             BaseGodProvider.Put(L, pPath);
             WebSiteOutline r;
             BaseGodProvider.Get(Proxy().Register(L.ToArray()), 0, out r);
+            if (r.Result)
+            {
+                WebSiteNameInfo info = new WebSiteNameInfo();
+                info.ID = r.ID;
+                info.ParentID = r.ParentID;
+                info.Name = r.Name;
+                info.Level = r.Level;
+                info.Title = r.Title;
+                info.Path = r.Path;
+                List<WebSiteNameInfo> subSites = new List<WebSiteNameInfo>(WebSite.SubSites ?? new WebSiteNameInfo[0]);
+                subSites.Add(info);
+                WebSite.SubSites = subSites.ToArray();
+            }
             return r;
         }
 
@@ -148,7 +161,18 @@ namespace Miderel.Web
             List<byte> L = Request("SetSiteLevel");
             BaseGodProvider.Put(L, pSiteName);
             BaseGodProvider.Put(L, pLevel);
-            return ToReturnInfo(Proxy().Site(L.ToArray()));
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
+            if (ri.Result && WebSite.SubSites != null)
+            {
+                foreach (WebSiteNameInfo info in WebSite.SubSites)
+                {
+                    if (info.Name == pSiteName)
+                    {
+                        info.Level = pLevel;
+                    }
+                }
+            }
+            return ri;
         }
 
         #endregion
@@ -648,6 +672,82 @@ namespace Miderel.Web
             if (ri.Result)
             {
                 WebSite.TextPieces.Remove(pID);
+            }
+            return ri;
+        }
+
+        #endregion
+
+        #region 帐户
+
+        /// <summary>
+        /// 修改登录站点的管理密码；成功后以新密码继续请求
+        /// </summary>
+        internal static ReturnInfo ChangePassword(string pOldPwd, string pNewPwd)
+        {
+            List<byte> L = Request("ChangePassword");
+            BaseGodProvider.Put(L, pOldPwd);
+            BaseGodProvider.Put(L, pNewPwd);
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                mPassword = pNewPwd;
+            }
+            return ri;
+        }
+
+        /// <summary>
+        /// 取下级站点的管理密码，只有其上级站点可取；成功时Info为密码
+        /// </summary>
+        internal static ReturnInfo GetSubSitePassword(string pSiteName)
+        {
+            List<byte> L = Request("GetSubSitePassword");
+            BaseGodProvider.Put(L, pSiteName);
+            return ToReturnInfo(Proxy().Site(L.ToArray()));
+        }
+
+        /// <summary>
+        /// 添加本站员工（WebMember的包不含密码，密码另行发送）；成功时Info为新ID
+        /// </summary>
+        internal static ReturnInfo AddMember(WebMember pMember)
+        {
+            pMember.SiteID = WebSite.ID;
+            List<byte> L = Request("AddMember");
+            BaseGodProvider.Put(L, pMember);
+            BaseGodProvider.Put(L, pMember.Password);
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
+            if (ri.Result)
+            {
+                pMember.ID = uint.Parse(ri.Info);
+                if (WebSite.Members == null)
+                {
+                    WebSite.Members = new Dictionary<string, WebMember>();
+                }
+                WebSite.Members[pMember.UserName] = pMember;
+            }
+            return ri;
+        }
+
+        /// <summary>
+        /// 把客户站点转到代理商pAgentID下；转走的站点不再是本站的直接下级
+        /// </summary>
+        internal static ReturnInfo MoveSubSites(uint[] pSiteIDs, uint pAgentID)
+        {
+            List<byte> L = Request("MoveSubSites");
+            BaseGodProvider.Put(L, pSiteIDs);
+            BaseGodProvider.Put(L, pAgentID);
+            ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
+            if (ri.Result && WebSite.SubSites != null)
+            {
+                List<WebSiteNameInfo> kSites = new List<WebSiteNameInfo>();
+                foreach (WebSiteNameInfo s in WebSite.SubSites)
+                {
+                    if (Array.IndexOf(pSiteIDs, s.ID) < 0)
+                    {
+                        kSites.Add(s);
+                    }
+                }
+                WebSite.SubSites = kSites.ToArray();
             }
             return ri;
         }

@@ -11,6 +11,9 @@ using Miderel.Web;
 using Miderel.Web.Meta;
 using Xunit;
 
+// Mono's Windows Forms is not thread-safe: test classes that create controls run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Miderel.Tests
 {
     /// <summary>
