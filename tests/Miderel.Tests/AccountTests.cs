@@ -31,9 +31,21 @@ namespace Miderel.Tests
         [Fact]
         public void RegisteredCustomerAppearsUnderItsAgentWithTrialLimit()
         {
-            // The arguments FrmCreateWebSite.btnOk_Click sends for a node outside any folder.
-            WebSiteOutline site = RemotingWebServer.Register("acctshop", "shop2026!", "", "测试客户", "shop@example.com", 15, 0UL, "");
-            Assert.True(site.Result, site.Info);
+            TreeNode agent = new TreeNode("miderel", 0, 0);
+            using (Miderel.Manage.FrmCreateWebSite frm = new Miderel.Manage.FrmCreateWebSite(agent))
+            {
+                Set(frm, "TxtSiteName", "acctshop");
+                Set(frm, "TxtPassword", "shop2026!");
+                Set(frm, "TxtSiteTitle", "测试客户");
+                Set(frm, "TxtEmail", "shop@example.com");
+                // FrmValidPwd asks for the password again before Register runs.
+                StartupTests.WithDialogsAnswered(() => ClickOk(frm), f =>
+                {
+                    Set(f, "TxtPassword", "shop2026!");
+                    ClickOk(f);
+                });
+            }
+            WebSiteOutline site = (WebSiteOutline)agent.Nodes[0].Tag;
             Assert.Equal(0, site.Level);
             Assert.Contains(RemotingWebServer.GetWebSiteOutLine(1).SubSites, s => s.ID == site.ID);
             Assert.Equal(DateTime.Today.AddDays(15), RemotingWebServer.GetWebSiteOutLine(site.ID).LimitDt.Date);

@@ -32,6 +32,14 @@ namespace Miderel.Tests
         /// </summary>
         internal static string WithMessageBoxesClosed(Action pAction)
         {
+            return WithDialogsAnswered(pAction, null);
+        }
+
+        /// <summary>
+        /// The same, and pAnswer gets each other modal dialog that opens meanwhile.
+        /// </summary>
+        internal static string WithDialogsAnswered(Action pAction, Action<Form> pAnswer)
+        {
             string texts = "";
             Timer timer = new Timer();
             timer.Interval = 100;
@@ -39,7 +47,11 @@ namespace Miderel.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name.Contains("MessageBox"))
+                    if (pAnswer != null && f.Modal && !f.GetType().Name.Contains("MessageBox"))
+                    {
+                        pAnswer(f);
+                    }
+                    else if (f.GetType().Name.Contains("MessageBox"))
                     {
                         texts += string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)) + "\n";
                         f.Close();
