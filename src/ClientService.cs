@@ -212,14 +212,14 @@ namespace Miderel {
 
         /// <summary>
         /// Same ordering as FormatTree, applied to one node's children and recursing into
-        /// subfolders.
+        /// subfolders (image 0, or image 4 in CtrlWebSiteBox's page tree).
         /// </summary>
         public static void FormatNode(TreeNode pNode) {
             SortedList<string, TreeNode> list1 = new SortedList<string, TreeNode>();
             SortedList<string, TreeNode> list2 = new SortedList<string, TreeNode>();
             for (int i = 0; i < pNode.Nodes.Count; i++) {
                 TreeNode tn = pNode.Nodes[i];
-                if (tn.ImageIndex == 0) {
+                if (tn.ImageIndex == 0 || tn.ImageIndex == 4) {
                     list1[tn.Text] = tn;
                     FormatNode(tn);
                 } else {

@@ -31,7 +31,7 @@ namespace Miderel.Base
                     for (int j = 0; j < P_Arr.Length; j++)
                     {
                         string ParentDir = Temp.ToString();
-                        Temp.Append("/").Append(P_Arr[j].ToLower());
+                        Temp.Append("/").Append(P_Arr[j]);
                         // A shared prefix is registered only once. "/news/a" and "/news/b" both
                         // reuse the same "/news" node.
                         if (!All.ContainsKey(Temp.ToString()))

@@ -655,7 +655,7 @@ namespace Miderel.Caibian
                 // method.
                 sb.Append("<div name='ln_flash'>");
                 sb.Append("<object classid='clsid:D27CDB6E-AE6D-11CF-96B8-444553540000' ")
-                    .Append("codebase='http://fpdownload.macromedia.com/pub/shockwave/cabs/flash/swflash.cabversion=6,0,0,0'>")
+                    .Append("codebase='http://fpdownload.macromedia.com/pub/shockwave/cabs/flash/swflash.cab#version=6,0,0,0'>")
                     .Append("<param name='movie' value='").Append(WebBaseProvider.AutoDbFilePath).Append("file?db=").Append(DbID)
                     .Append("&rid=").Append(this.RecordID).Append("&fid=").Append(frm.SelectedRes.ID.ToString())
                     .Append("&dt=").Append(DateTime.Now.Ticks.ToString()).Append("'/>")
@@ -1062,7 +1062,7 @@ namespace Miderel.Caibian
                         StringBuilder sb = new StringBuilder();
                         sb.Append("<div name='ln_flash'>");
                         sb.Append("<object classid='clsid:D27CDB6E-AE6D-11CF-96B8-444553540000' ")
-                            .Append("codebase='http://fpdownload.macromedia.com/pub/shockwave/cabs/flash/swflash.cabversion=6,0,0,0'>")
+                            .Append("codebase='http://fpdownload.macromedia.com/pub/shockwave/cabs/flash/swflash.cab#version=6,0,0,0'>")
                             .Append("<param name='movie' value='").Append(WebBaseProvider.AutoDbFilePath).Append("file?db=").Append(DbID)
                             .Append("&rid=").Append(this.RecordID).Append("&fid=").Append(frm.SelectedRes.ID.ToString())
                             .Append("'/>")

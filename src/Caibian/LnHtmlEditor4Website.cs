@@ -360,7 +360,7 @@ namespace Miderel.Caibian
                 sb.Append("<div name='ln_flash'>");
                 // The movie path always ends in ".swf"; the resource's Ext is not read.
                 sb.Append("<object classid='clsid:D27CDB6E-AE6D-11CF-96B8-444553540000' ")
-                    .Append("codebase='http://fpdownload.macromedia.com/pub/shockwave/cabs/flash/swflash.cabversion=6,0,0,0'>")
+                    .Append("codebase='http://fpdownload.macromedia.com/pub/shockwave/cabs/flash/swflash.cab#version=6,0,0,0'>")
                     .Append("<param name='movie' value='").Append(WebBaseProvider.SitePrivFlashPath).Append(frm.SelectedRes.ID)
                     .Append(".swf?dt=").Append(DateTime.Now.Ticks.ToString()).Append("'/>")
                     .Append("<param name='quality' value='high'/>")
@@ -776,7 +776,7 @@ namespace Miderel.Caibian
                         sb.Append("<div name='ln_flash'>");
                         // Same markup as TbarInsertflash_Click, but without the ?dt query string.
                         sb.Append("<object classid='clsid:D27CDB6E-AE6D-11CF-96B8-444553540000' ")
-                        .Append("codebase='http://fpdownload.macromedia.com/pub/shockwave/cabs/flash/swflash.cabversion=6,0,0,0'>")
+                        .Append("codebase='http://fpdownload.macromedia.com/pub/shockwave/cabs/flash/swflash.cab#version=6,0,0,0'>")
                             .Append("<param name='movie' value='").Append(WebBaseProvider.SitePrivFlashPath).Append(frm.SelectedRes.ID).Append(".swf'/>")
                             .Append("<param name='quality' value='high'/>")
                             .Append("<param name='bgcolor' value='#FFFFFF'/>")

@@ -102,9 +102,8 @@ namespace Miderel.Ctrl
 				mCurDbID = SysDbDefines.供求库标识;
 			}
 
-			// The last opened category is remembered separately for each database. The value is
-			// lowercased on reading, but AfterSelect stores it without lowercasing.
-			mCurPath = Application.UserAppDataRegistry.GetValue("CurContentPath_" + mCurDbID.ToString(), "").ToString().ToLower();
+			// The last opened category is remembered separately for each database.
+			mCurPath = Application.UserAppDataRegistry.GetValue("CurContentPath_" + mCurDbID.ToString(), "").ToString();
 			mFolderTree = new FolderTree(lArray);
 			mFolderTree.Text = mTNodeRoot.Text;
 			mFolderTree.ToTree(mTNodeRoot, 0);

@@ -494,11 +494,11 @@ namespace Miderel.Ctrl
             {
                 BaseGodProvider.Put(toPut, (WebPage)Page);
             }
-            // If the serialized page matches the top of UndoList, the server is not called and
+            // If the serialized page matches the last saved snapshot, the server is not called and
             // null is returned.
-            if (UndoList.Count > 0)
+            if (CurrentOper != null)
             {
-                if (ClientService.ByteEquas(toPut.ToArray(), UndoList.Peek()))
+                if (ClientService.ByteEquas(toPut.ToArray(), CurrentOper))
                 {
                     return null;
                 }

@@ -123,7 +123,7 @@ namespace Miderel.Ctrl {
 				mPreFocusCard = FocusCard;
 			}
 			if (FocusCard.Page != null) {
-				if ((FocusCard.Browser.Document != null) && (FocusCard.Browser.Document.Body != null) && (FocusCard.Browser.Document.Url.AbsoluteUri != "about:blank;")) {
+				if ((FocusCard.Browser.Document != null) && (FocusCard.Browser.Document.Body != null) && (FocusCard.Browser.Document.Url.AbsoluteUri != "about:blank")) {
 					this.TxtUrl.Text = FocusCard.Browser.Document.Url.AbsoluteUri;
 				}
 				ToolPanel.Visible = true;

@@ -408,7 +408,7 @@ namespace Miderel.Frm
             // percent, so -50 gives 50% and -90 gives 10%. All of this uses integer division.
             if (PicBar1.Value > 0)
             {
-                labPercent.Text = (100 * PicBar1.Value / 10).ToString() + "%";
+                labPercent.Text = (100 + 100 * PicBar1.Value / 10).ToString() + "%";
                 Pic.Size = new Size(mWidth + (mWidth * PicBar1.Value / 10), mHeight + (mHeight * PicBar1.Value / 10));
             }
             else

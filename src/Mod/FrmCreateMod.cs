@@ -130,11 +130,7 @@ namespace Miderel.Mod
         {
             if (this.LViewCreate.SelectedItems.Count > 0)
             {
-                ListViewItem vItem = this.LViewCreate.SelectedItems[0];
-                mWebMod.SetDsProvider(vItem.Group.Header);
-                mWebMod.Name = vItem.Text;
-                this.DialogResult = DialogResult.OK;
-                this.Close();
+                this.btnOk_Click(sender, e);
             }
         }
 

@@ -281,7 +281,7 @@ namespace Miderel.Ctrl.Editor
         {
             if (this.PicBar1.Value > 0)
             {
-                this.labPercent.Text = (100 * this.PicBar1.Value / 10).ToString() + "%";
+                this.labPercent.Text = (100 + 100 * this.PicBar1.Value / 10).ToString() + "%";
                 // Positive values grow the size by Value tenths, e.g. width 400 at Value 10 gives
                 // 800.
                 this.Pic.Size = new Size(this.mWidth + this.mWidth * this.PicBar1.Value / 10, this.mHeight + this.mHeight * this.PicBar1.Value / 10);
