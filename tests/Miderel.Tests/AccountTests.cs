@@ -5,6 +5,7 @@ using Miderel.Base;
 using Miderel.Web;
 using Miderel.Web.Meta;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -18,30 +19,20 @@ namespace Miderel.Tests
         {
         }
 
-        static void Set(Form pForm, string pName, string pText)
-        {
-            ((TextBox)pForm.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pForm)).Text = pText;
-        }
-
-        static void ClickOk(Form pForm)
-        {
-            pForm.GetType().GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pForm, new object[] { null, EventArgs.Empty });
-        }
-
         [Fact]
         public void RegisteredCustomerAppearsUnderItsAgentWithTrialLimit()
         {
             TreeNode agent = new TreeNode("miderel", 0, 0);
             using (Miderel.Manage.FrmCreateWebSite frm = new Miderel.Manage.FrmCreateWebSite(agent))
             {
-                Set(frm, "TxtSiteName", "acctshop");
-                Set(frm, "TxtPassword", "shop2026!");
-                Set(frm, "TxtSiteTitle", "测试客户");
-                Set(frm, "TxtEmail", "shop@example.com");
+                Field<TextBox>(frm, "TxtSiteName").Text = "acctshop";
+                Field<TextBox>(frm, "TxtPassword").Text = "shop2026!";
+                Field<TextBox>(frm, "TxtSiteTitle").Text = "测试客户";
+                Field<TextBox>(frm, "TxtEmail").Text = "shop@example.com";
                 // FrmValidPwd asks for the password again before Register runs.
-                StartupTests.WithDialogsAnswered(() => ClickOk(frm), f =>
+                WithDialogsAnswered(() => ClickOk(frm), f =>
                 {
-                    Set(f, "TxtPassword", "shop2026!");
+                    Field<TextBox>(f, "TxtPassword").Text = "shop2026!";
                     ClickOk(f);
                 });
             }
@@ -55,9 +46,9 @@ namespace Miderel.Tests
         public void WeakNewPasswordIsRefusedBeforeTheServer()
         {
             FrmChangeAdminPwd frm = new FrmChangeAdminPwd();
-            Set(frm, "TxtOldPwd", "main2026");
-            Set(frm, "TxtNewPwd", "123456");
-            Set(frm, "TxtNewPwd2", "123456");
+            Field<TextBox>(frm, "TxtOldPwd").Text = "main2026";
+            Field<TextBox>(frm, "TxtNewPwd").Text = "123456";
+            Field<TextBox>(frm, "TxtNewPwd2").Text = "123456";
             ClickOk(frm);
             Assert.NotEqual(DialogResult.OK, frm.DialogResult);
             Assert.True(RemotingWebServer.Login("miderel", "main2026", true).Result);
@@ -67,9 +58,9 @@ namespace Miderel.Tests
         public void ChangedPasswordLogsInAndLaterCallsKeepWorking()
         {
             FrmChangeAdminPwd frm = new FrmChangeAdminPwd();
-            Set(frm, "TxtOldPwd", "main2026");
-            Set(frm, "TxtNewPwd", "main2026!x");
-            Set(frm, "TxtNewPwd2", "main2026!x");
+            Field<TextBox>(frm, "TxtOldPwd").Text = "main2026";
+            Field<TextBox>(frm, "TxtNewPwd").Text = "main2026!x";
+            Field<TextBox>(frm, "TxtNewPwd2").Text = "main2026!x";
             ClickOk(frm);
             // Sent with the password the client now holds.
             bool later = RemotingWebServer.GetWebSiteOutLine(1).Result;

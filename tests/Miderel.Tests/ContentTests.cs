@@ -7,6 +7,7 @@ using Miderel.Common;
 using Miderel.Ctrl.Editor;
 using Miderel.Web;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -20,22 +21,12 @@ namespace Miderel.Tests
         {
         }
 
-        private static object Call(object pObj, string pName, params object[] pArgs)
-        {
-            return pObj.GetType().GetMethod(pName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pObj, pArgs);
-        }
-
-        private static T Ctl<T>(object pObj, string pName)
-        {
-            return (T)pObj.GetType().GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pObj);
-        }
-
         [Fact]
         public void NewsRecordSavedByItsEditorIsListedInItsGroupThenDeleted()
         {
             FrmRecordNews f = new FrmRecordNews("/公司新闻", null);
             Call(f, "FrmRecordNews_Load", f, EventArgs.Empty);
-            Ctl<TextBox>(f, "TxtTitle").Text = "新品发布";
+            Field<TextBox>(f, "TxtTitle").Text = "新品发布";
             ReturnInfo r = (ReturnInfo)Call(f, "SaveRecord", true);
             Assert.True(r.Result, r.Info);
             uint id = f.mCRecord.ID;
@@ -54,8 +45,8 @@ namespace Miderel.Tests
         {
             FrmRecordSdInfo f = new FrmRecordSdInfo("/求购", null);
             Call(f, "FrmRecordNews_Load", f, EventArgs.Empty);
-            Ctl<TextBox>(f, "TxtTitle").Text = "求购显示器";
-            Ctl<RadioButton>(f, "radioQiugou").Checked = true;
+            Field<TextBox>(f, "TxtTitle").Text = "求购显示器";
+            Field<RadioButton>(f, "radioQiugou").Checked = true;
             ReturnInfo r = (ReturnInfo)Call(f, "SaveRecord", true);
             Assert.True(r.Result, r.Info);
 

@@ -6,6 +6,7 @@ using Miderel.Mod;
 using Miderel.Mod.Styles;
 using Miderel.Web.Eles;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -20,26 +21,16 @@ namespace Miderel.Tests
         {
         }
 
-        private static T Ctl<T>(Form pForm, string pName)
-        {
-            return (T)pForm.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pForm);
-        }
-
-        private static void ClickOk(Form pForm)
-        {
-            pForm.GetType().GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pForm, new object[] { null, EventArgs.Empty });
-        }
-
         [Fact]
         public void IFrameSettingsSurviveOkAndReopen()
         {
             WebMod mod = new WebMod();
             mod.Name = "嵌入窗口";
             Frm_0_IFrame frm = new Frm_0_IFrame(mod);
-            Ctl<TextBox>(frm, "TxtTitle").Text = "天气";
-            Ctl<TextBox>(frm, "TxtUrl").Text = "http://example.com/w?a=1";
-            Ctl<NumericUpDown>(frm, "NumHeight").Value = 320;
-            Ctl<CheckBox>(frm, "ChkScroll").Checked = true;
+            Field<TextBox>(frm, "TxtTitle").Text = "天气";
+            Field<TextBox>(frm, "TxtUrl").Text = "http://example.com/w?a=1";
+            Field<NumericUpDown>(frm, "NumHeight").Value = 320;
+            Field<CheckBox>(frm, "ChkScroll").Checked = true;
             ClickOk(frm);
 
             Assert.Equal(DialogResult.OK, frm.DialogResult);
@@ -49,7 +40,7 @@ namespace Miderel.Tests
             Assert.Equal("http://example.com/w?a=1", dat.Url);
             Assert.Equal(320, dat.Height);
             Assert.True(dat.CanScroll);
-            Assert.Equal(320m, Ctl<NumericUpDown>(new Frm_0_IFrame(mod), "NumHeight").Value);
+            Assert.Equal(320m, Field<NumericUpDown>(new Frm_0_IFrame(mod), "NumHeight").Value);
         }
 
         [Fact]

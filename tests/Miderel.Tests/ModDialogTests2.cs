@@ -11,6 +11,7 @@ using Miderel.Mod.Styles;
 using Miderel.Web;
 using Miderel.Web.Eles;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -22,16 +23,6 @@ namespace Miderel.Tests
     {
         public ModDialogTests2(ServerFixture pFixture)
         {
-        }
-
-        private static T Field<T>(object pObj, string pName)
-        {
-            return (T)pObj.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pObj);
-        }
-
-        private static void ClickOk(Form pForm)
-        {
-            pForm.GetType().GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pForm, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]

@@ -11,6 +11,7 @@ using Miderel.Ctrl.Editor;
 using Miderel.Web;
 using Miderel.Web.Meta;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -24,11 +25,6 @@ namespace Miderel.Tests
 
         public ProtocolTests(ServerFixture pServer)
         {
-        }
-
-        private static object Call(object pTarget, string pMethod, params object[] pArgs)
-        {
-            return pTarget.GetType().GetMethod(pMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pTarget, pArgs);
         }
 
         private uint NewRecord(string pGroup)

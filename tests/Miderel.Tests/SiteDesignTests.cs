@@ -5,6 +5,7 @@ using Miderel.Frm;
 using Miderel.Web;
 using Miderel.Web.Meta;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -19,21 +20,9 @@ namespace Miderel.Tests
         {
         }
 
-        // FrmSubMasterPage's controls and handler are those of its base FrmMasterPage.
-        private static Type FormType(Form pForm)
-        {
-            return pForm is FrmSubMasterPage ? typeof(FrmMasterPage) : pForm.GetType();
-        }
-
-        private static T Field<T>(Form pForm, string pName)
-        {
-            return (T)FormType(pForm).GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pForm);
-        }
-
         private static void ClickOk(Form pForm)
         {
-            FormType(pForm).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(pForm, new object[] { null, EventArgs.Empty });
+            FormDriver.ClickOk(pForm);
             Assert.Equal(DialogResult.OK, pForm.DialogResult);
         }
 

@@ -11,6 +11,7 @@ using Miderel.Db.Meta;
 using Miderel.Frm;
 using Miderel.Web;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -24,21 +25,6 @@ namespace Miderel.Tests
         {
         }
 
-        static T Get<T>(object pObj, string pName)
-        {
-            return (T)pObj.GetType().GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(pObj);
-        }
-
-        static object Call(object pObj, string pName, params object[] pArgs)
-        {
-            return pObj.GetType().GetMethod(pName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pObj, pArgs);
-        }
-
-        static void Click(object pObj, string pName)
-        {
-            Call(pObj, pName, null, EventArgs.Empty);
-        }
-
         [Fact]
         public void ImageUploadedThroughFrmUploadImageShowsUnderItsFolderAndReadsBack()
         {
@@ -49,16 +35,16 @@ namespace Miderel.Tests
             }
             // What TbarOpen_Click does after the file dialog
             FrmUploadImage frm = new FrmUploadImage("标志\\小图", false, Size.Empty, 0, "");
-            Get<OpenFileDialog>(frm, "OpenDlg").FileName = file;
-            Get<ImgInfo>(frm, "mImgInfo").Ext = "png";
-            Get<TextBox>(frm, "TxtTitle").Text = "logo";
+            Field<OpenFileDialog>(frm, "OpenDlg").FileName = file;
+            Field<ImgInfo>(frm, "mImgInfo").Ext = "png";
+            Field<TextBox>(frm, "TxtTitle").Text = "logo";
             Click(frm, "TbarUpdate_Click");
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             uint id = frm.UploadResInfo.ID;
 
             CtrlSiteRes ctrl = new CtrlSiteRes();
             ctrl.Init("图片", false, "", true);
-            TreeNode root = Get<TreeView>(ctrl, "TView").Nodes[0];
+            TreeNode root = Field<TreeView>(ctrl, "TView").Nodes[0];
             TreeNode sub = FindByText(FindByText(root, "标志"), "小图");
             Assert.Contains(sub.Nodes.Cast<TreeNode>(), n => n.Tag is SiteResInfo r && r.ID == id);
 
@@ -84,14 +70,14 @@ namespace Miderel.Tests
             ctrl.Init("文本", false, "", true);
             // The dialog TbarAdd_Click opens for the folder 公告
             FrmTextPiece frm = new FrmTextPiece(null, "公告");
-            Control piece = Get<Control>(frm, "ctrTextPiece1");
-            Get<TextBox>(piece, "TxtTitle").Text = "开业";
-            Get<RichTextBox>(piece, "TxtContent").Text = "本店开业";
+            Control piece = Field<Control>(frm, "ctrTextPiece1");
+            Field<TextBox>(piece, "TxtTitle").Text = "开业";
+            Field<RichTextBox>(piece, "TxtContent").Text = "本店开业";
             Click(frm, "btnOk_Click");
             Assert.Equal(DialogResult.OK, frm.DialogResult);
 
             Call(ctrl, "LoadRes", "公告");
-            ListView list = Get<ListView>(ctrl, "LView");
+            ListView list = Field<ListView>(ctrl, "LView");
             SiteResInfo res = (SiteResInfo)Assert.Single(list.Items.Cast<ListViewItem>(), i => ((SiteResInfo)i.Tag).Title == "开业").Tag;
             Assert.Equal("本店开业", RemotingWebServer.ReadTextPiece(res.ID).Content);
 
@@ -109,7 +95,7 @@ namespace Miderel.Tests
             Assert.True(RemotingWebServer.CreateTextPiece(para).Result);
 
             FrmChoiseRes frm = new FrmChoiseRes("文本", false, "2");
-            ListView lv = Get<ListView>(Get<CtrlSiteRes>(frm, "ctrlSiteRes1"), "LView");
+            ListView lv = Field<ListView>(Field<CtrlSiteRes>(frm, "ctrlSiteRes1"), "LView");
             Assert.DoesNotContain(lv.Items.Cast<ListViewItem>(), i => ((SiteResInfo)i.Tag).ID == para.ID);
             IntPtr handle = lv.Handle; // Mono reports a ListView's selection only once it has a handle
             lv.Items.Cast<ListViewItem>().First(i => ((SiteResInfo)i.Tag).ID == list.ID).Selected = true;

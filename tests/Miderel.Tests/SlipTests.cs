@@ -10,6 +10,7 @@ using Miderel.Mod;
 using Miderel.Web.Eles;
 using Miderel.Web.Meta;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -19,16 +20,6 @@ namespace Miderel.Tests
     /// </summary>
     public class SlipTests
     {
-        private static object Call(object pObj, string pMethod, params object[] pArgs)
-        {
-            return pObj.GetType().GetMethod(pMethod, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(pObj, pArgs);
-        }
-
-        private static T Field<T>(object pObj, string pName)
-        {
-            return (T)pObj.GetType().GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(pObj);
-        }
-
         [Fact]
         public void GroupsWithCapitalsNestUnderTheirParent()
         {

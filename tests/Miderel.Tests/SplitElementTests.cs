@@ -8,6 +8,7 @@ using Miderel.Web;
 using Miderel.Web.Eles;
 using Miderel.Web.Meta;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -16,16 +17,6 @@ namespace Miderel.Tests
     /// </summary>
     public class SplitElementTests
     {
-        internal static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        internal static void Ok(Form f)
-        {
-            f.GetType().GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>
         /// A page with one split whose FixPane and FreePane are numbered by AddEle.
         /// </summary>
@@ -55,7 +46,7 @@ namespace Miderel.Tests
             ListView lv = Field<ListView>(f, "LViewMods");
             Assert.Equal(2, lv.Items.Count);
             lv.Items.Cast<ListViewItem>().First(i => i.Tag == m1).Checked = true;
-            Ok(f);
+            ClickOk(f);
             Assert.Same(m1, sp.FreePane.Eles.Single());
             Assert.Equal(sp.FreePane.ID, m1.Parent);
             Assert.DoesNotContain(m1, page.Eles);
@@ -65,7 +56,7 @@ namespace Miderel.Tests
             f = new FrmShowHiddenMod(12, page);
             lv = Field<ListView>(f, "LViewMods");
             lv.Items[0].Checked = true;
-            Ok(f);
+            ClickOk(f);
             Assert.Contains(m2, page.Eles);
             Assert.Equal(12, m2.Parent);
         }
@@ -78,13 +69,13 @@ namespace Miderel.Tests
             ListPane lp = new ListPane();
             lp.ID = page.GetNewEleID();
             lp.Parent = sp.FreePane.ID;
-            Ok(new FrmSplitEleH(lp));
+            ClickOk(new FrmSplitEleH(lp));
             page.AddEle(lp);
             Assert.Equal(2, lp.Panes.Count);
 
             FrmSplitEleH f = new FrmSplitEleH(lp);
             Field<NumericUpDown>(f, "NumCount").Value = 3;
-            Ok(f);
+            ClickOk(f);
             page.UpdateEle(lp);
             Assert.False(lp.WithVSplit);
             Assert.Equal(3, lp.Panes.Count);
@@ -115,9 +106,9 @@ namespace Miderel.Tests
             FrmSplitEle2 f = new FrmSplitEle2(sp);
             sp.ID = page.GetNewEleID();
             sp.Parent = 1;
-            SplitElementTests.Field<RadioButton>(f, "RadioRight").Checked = true;
-            SplitElementTests.Field<NumericUpDown>(f, "NumFixWidth").Value = 240;
-            SplitElementTests.Ok(f);
+            Field<RadioButton>(f, "RadioRight").Checked = true;
+            Field<NumericUpDown>(f, "NumFixWidth").Value = 240;
+            ClickOk(f);
             Assert.Equal(DialogResult.OK, f.DialogResult);
             page.AddEle(sp);
             Assert.True(RemotingWebServer.UpdatePage(page).Result);

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Miderel.Web;
 using Xunit;
+using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
@@ -15,59 +16,6 @@ namespace Miderel.Tests
     {
         public StartupTests(ServerFixture pServer)
         {
-        }
-
-        internal static object Call(object pTarget, string pMethod, params object[] pArgs)
-        {
-            return pTarget.GetType().GetMethod(pMethod, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(pTarget, pArgs);
-        }
-
-        internal static T Field<T>(object pTarget, string pName)
-        {
-            return (T)pTarget.GetType().GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(pTarget);
-        }
-
-        /// <summary>
-        /// Runs pAction while a timer closes every message box it shows, and returns their texts.
-        /// </summary>
-        internal static string WithMessageBoxesClosed(Action pAction)
-        {
-            return WithDialogsAnswered(pAction, null);
-        }
-
-        /// <summary>
-        /// The same, and pAnswer gets each other modal dialog that opens meanwhile.
-        /// </summary>
-        internal static string WithDialogsAnswered(Action pAction, Action<Form> pAnswer)
-        {
-            string texts = "";
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (pAnswer != null && f.Modal && !f.GetType().Name.Contains("MessageBox"))
-                    {
-                        pAnswer(f);
-                    }
-                    else if (f.GetType().Name.Contains("MessageBox"))
-                    {
-                        texts += string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)) + "\n";
-                        f.Close();
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                pAction();
-            }
-            finally
-            {
-                timer.Stop();
-            }
-            return texts;
         }
 
         private static FrmLogin LoginWith(string pPassword)
