@@ -45,7 +45,7 @@ namespace Miderel
             LoadHoldName();
 
             AppCachePath = Application.UserAppDataPath;
-            ImageCachePath = ClientService.CreateDir(AppCachePath + "\\image");
+            ImageCachePath = ClientService.CreateDir(Path.Combine(AppCachePath, "image"));
             ComputeCode = GetComputerCode();
 
             ThreadPool.SetMaxThreads(100, 200);

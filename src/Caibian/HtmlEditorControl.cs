@@ -456,11 +456,7 @@ namespace Miderel.Caibian
         /// </summary>
         public string GetDesc()
         {
-            string html = BodyHTML;
-            if (html == null)
-            {
-                return "";
-            }
+            string html = HtmlEditorService.CleanXSS(BodyHTML);
             return HttpUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", "")).Trim();
         }
         #endregion

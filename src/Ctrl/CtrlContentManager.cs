@@ -257,9 +257,9 @@ namespace Miderel.Ctrl
 				System.Windows.Forms.MessageBox.Show("请先删除下级目录，然后重试！");
 				return;
 			}
-			// Confirmation is asked only when the list shows records. The list holds only the
-			// current page.
-			if (Lview.Items.Count == 0 || System.Windows.Forms.MessageBox.Show("当前分组包含数据记录，您确认要删除吗?", "删除确认", 
+			// Confirmation is asked only when the group holds records; tBarView.Maximum is its
+			// record count.
+			if (tBarView.Maximum == 0 || System.Windows.Forms.MessageBox.Show("当前分组包含数据记录，您确认要删除吗?", "删除确认", 
 				System.Windows.Forms.MessageBoxButtons.YesNo,System.Windows.Forms.MessageBoxIcon.Question ) == System.Windows.Forms.DialogResult.Yes)
 			{
 				ReturnInfo lMsg = RemotingWebServer.DeleteRecordGroup(mCurDbID,f.Path);

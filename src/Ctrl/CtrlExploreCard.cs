@@ -494,11 +494,11 @@ namespace Miderel.Ctrl
             {
                 BaseGodProvider.Put(toPut, (WebPage)Page);
             }
-            // If the serialized page matches the last saved snapshot, the server is not called and
+            // If the serialized page matches the top of UndoList, the server is not called and
             // null is returned.
-            if (CurrentOper != null)
+            if (UndoList.Count > 0)
             {
-                if (ClientService.ByteEquas(toPut.ToArray(), CurrentOper))
+                if (ClientService.ByteEquas(toPut.ToArray(), UndoList.Peek()))
                 {
                     return null;
                 }
@@ -520,6 +520,7 @@ namespace Miderel.Ctrl
                     UndoList.Push(CurrentOper);
                 }
                 CurrentOper = toPut.ToArray();
+                RedoList.Clear();
                 return url;
             }
             else

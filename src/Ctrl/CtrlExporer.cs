@@ -228,7 +228,8 @@ namespace Miderel.Ctrl {
 
 			if ((mPreFocusCard != null) && (mPreFocusCard == c)) {
 				mPreFocusCard = null;
-			} else if (mPreFocusCard != null) {
+			}
+			if (mPreFocusCard != null) {
 				FocusCard = mPreFocusCard;
 			} else if (index > 0) {
 				FocusCard = mCardList[index - 1];
@@ -266,6 +267,8 @@ namespace Miderel.Ctrl {
 				}
 				FocusCard.SetFocus();
 				ToolPanel.Visible = !(FocusCard.Page == null);
+				this.TbarRedo.Enabled = FocusCard.RedoList.Count > 0 ;
+				this.TbarUndo.Enabled = FocusCard.UndoList.Count > 0;
 				this.TxtUrl.Text = FocusCard.Browser.Document.Url.AbsoluteUri;
 			}
 		}
@@ -520,6 +523,8 @@ namespace Miderel.Ctrl {
 			}
 			FocusCard = pWebMasterPage.Card;
 			EnSureCardVisibale();
+			this.TbarRedo.Enabled = FocusCard.RedoList.Count > 0 ;
+			this.TbarUndo.Enabled = FocusCard.UndoList.Count > 0;
 		}
 
 		private void TbarPageFrame_Click(object sender, EventArgs e) {
@@ -817,7 +822,7 @@ namespace Miderel.Ctrl {
 			int eleID=0;
 			if (pElement != null && pElement.Id != null && pElement.Id.StartsWith("n_mod_", StringComparison.OrdinalIgnoreCase) && int.TryParse(pElement.Id.Substring(6),out eleID)) {
 				WebEle webEle = FocusCard.Page.GetWebEleByID(eleID);
-				if (webEle.Type == (byte)4) {
+				if (webEle != null && webEle.Type == (byte)4) {
 					return (WebMod)webEle;
 				}
 			}

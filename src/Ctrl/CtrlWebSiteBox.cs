@@ -283,9 +283,9 @@ namespace Miderel.Ctrl
                     // the item first.
                     TView1.SelectedNode = node;
 
-                    // Image indexes double as node types throughout this control: 1 master folder,
-                    // 2 master page, 3 pages root, 4 folder, 5 page, 6 root "index" page, 7 start
-                    // page. Other nodes get no menu.
+                    // Image indexes double as node types throughout this control: 0 the site,
+                    // 1 master folder, 2 master page, 3 pages root, 4 folder, 5 page, 6 root
+                    // "index" page, 7 start page.
                     if (node.ImageIndex == 1 || node.ImageIndex == 2)
                     {
                         MenuMasterPageDelete.Enabled = (node.ImageIndex == 2);
@@ -310,6 +310,10 @@ namespace Miderel.Ctrl
                         MenuPageProperty.Enabled = (node.ImageIndex == 5 || node.ImageIndex == 6 || node.ImageIndex == 7 );
                         MenuPage.Tag = node;
                         MenuPage.Show(TView1, e.X, e.Y);
+                    }
+                    else if (node.ImageIndex == 0)
+                    {
+                        MenuSite.Show(TView1, e.X, e.Y);
                     }
                 }
             }
@@ -410,6 +414,7 @@ namespace Miderel.Ctrl
                     if (!DeletePage(pNode.Nodes[i]))
                     {
                         bResult = false;
+                        break;
                     }
                 }
                 if (bResult)

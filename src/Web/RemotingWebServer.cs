@@ -334,6 +334,8 @@ namespace Miderel.Web
             if (ri.Result)
             {
                 pImg.ID = uint.Parse(ri.Info);
+                pImg.Length = pImg.Data.Length;
+                pImg.CreateDt = DateTime.Now;
                 WebSite.Images[pImg.ID] = pImg.ToSiteResInfo();
             }
             return ri;
@@ -352,6 +354,8 @@ namespace Miderel.Web
             ReturnInfo ri = ToReturnInfo(Proxy().Site(L.ToArray()));
             if (ri.Result)
             {
+                pImg.Length = pImg.Data.Length;
+                pImg.CreateDt = DateTime.Now;
                 WebSite.Images[pImg.ID] = pImg.ToSiteResInfo();
             }
             return ri;

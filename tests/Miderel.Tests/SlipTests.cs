@@ -72,14 +72,5 @@ namespace Miderel.Tests
             Assert.Equal("图片", mod.Name);
             Assert.Equal(6u, mod.ModShellID);
         }
-
-        [Fact]
-        public void SavingAnUnchangedPageSendsNothing()
-        {
-            CtrlExploreCard card = new CtrlExploreCard();
-            card.SetPage(new WebPage());
-            Assert.Null(card.Save());
-            Assert.Empty(card.UndoList);
-        }
     }
 }

@@ -112,7 +112,7 @@ namespace Miderel.Ctrl.Editor
             this.NumLevel.Value = mCRecord.Level;
 
             // 职位描述
-            this.HtmlEditor1.HtmlPiece = mCRecord.Meta[6];
+            this.HtmlEditor1.InitHtmlPiece(mCRecord.Meta[6]);
             this.HtmlEditor1.RecordID = mCRecord.ID;
 
             // 有封面图片，则读取之
@@ -255,7 +255,7 @@ namespace Miderel.Ctrl.Editor
             }
 
             // 类别
-            if (mCRecord.Meta[1] != mGroup)
+            if (mGroup != null && mCRecord.Meta[1] != mGroup)
             {
                 mCRecord.Meta[1] = mGroup;
                 termFlag = true;
@@ -368,7 +368,7 @@ namespace Miderel.Ctrl.Editor
             this.TxtValidDate.Text = DateTime.Now.AddMonths(1).ToString("yyyy-MM-dd");
             this.TxtContact.Text = "";
             this.NumLevel.Value = 0;
-            this.HtmlEditor1.HtmlPiece = "";
+            this.HtmlEditor1.InitHtmlPiece("");
             this.Pic.BackgroundImage = null;
             this.LViewFiles.Items.Clear();
         }

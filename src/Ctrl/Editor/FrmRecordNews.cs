@@ -109,7 +109,7 @@ namespace Miderel.Ctrl.Editor
             this.NumLevel.Value = mCRecord.Level;
 
             // 资讯内容
-            this.HtmlEditor1.HtmlPiece = mCRecord.Meta[6];
+            this.HtmlEditor1.InitHtmlPiece(mCRecord.Meta[6]);
             this.HtmlEditor1.RecordID = mCRecord.ID;
 
             // 有封面图片，则读取之
@@ -252,7 +252,7 @@ namespace Miderel.Ctrl.Editor
             }
 
             // 类别
-            if (mCRecord.Meta[1] != mGroup)
+            if (mGroup != null && mCRecord.Meta[1] != mGroup)
             {
                 mCRecord.Meta[1] = mGroup;
                 termFlag = true;
@@ -342,7 +342,7 @@ namespace Miderel.Ctrl.Editor
             this.TxtAuthor.Text = "";
             this.TxtSummary.Text = "";
             this.NumLevel.Value = 0;
-            this.HtmlEditor1.HtmlPiece = "";
+            this.HtmlEditor1.InitHtmlPiece("");
             this.Pic.BackgroundImage = null;
             this.LViewFiles.Items.Clear();
         }

@@ -131,7 +131,7 @@ namespace Miderel.Ctrl.Editor
             this.NumLevel.Value = mCRecord.Level;
 
             // 产品介绍
-            this.HtmlEditor1.HtmlPiece = mCRecord.Meta[9];
+            this.HtmlEditor1.InitHtmlPiece(mCRecord.Meta[9]);
             this.HtmlEditor1.RecordID = mCRecord.ID;
 
             // 有封面图片，则读取之
@@ -298,7 +298,7 @@ namespace Miderel.Ctrl.Editor
             }
 
             // 类别
-            if (mCRecord.Meta[1] != mGroup)
+            if (mGroup != null && mCRecord.Meta[1] != mGroup)
             {
                 mCRecord.Meta[1] = mGroup;
                 termFlag = true;
@@ -439,7 +439,7 @@ namespace Miderel.Ctrl.Editor
             this.NumLevel.Value = 0;
 
             // HTML 编辑器
-            this.HtmlEditor1.HtmlPiece = "";
+            this.HtmlEditor1.InitHtmlPiece("");
 
             // 封面
             this.Pic.BackgroundImage = null;

@@ -75,7 +75,7 @@ namespace Miderel.Ctrl.Editor
 				this.TxtLinkMan.Text = mCRecord.Meta[3];
 				this.TxtTel.Text = mCRecord.Meta[4];
 				this.TxtEMail.Text = mCRecord.Meta[5];
-				this.HtmlEditor1.HtmlPiece = mCRecord.Meta[6];
+				this.HtmlEditor1.InitHtmlPiece(mCRecord.Meta[6]);
                 HtmlEditor1.RecordID = mCRecord.ID;				
 				// Classification is matched by ID text. With no match nothing is selected, and the
 				// next save writes "" to slot 7.
@@ -223,7 +223,7 @@ namespace Miderel.Ctrl.Editor
 				mCRecord.Meta[2] = this.TxtKeyWords.Text;
 				lIsDirty = true;
 			}
-			if (mCRecord.Meta[1] != this.mGroup)
+			if (this.mGroup != null && mCRecord.Meta[1] != this.mGroup)
 			{
 				mCRecord.Meta[1] = this.mGroup;
 				lIsDirty = true;
@@ -312,7 +312,7 @@ namespace Miderel.Ctrl.Editor
             this.TxtTel.Text = "";
             this.TxtEMail.Text = "";
             this.TxtTitle.Text = "";
-            this.HtmlEditor1.HtmlPiece = "";	
+            this.HtmlEditor1.InitHtmlPiece("");	
             this.Pic.BackgroundImage = null;
             this.LViewFiles.Items.Clear();
         }

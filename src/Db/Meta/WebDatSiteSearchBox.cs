@@ -32,8 +32,8 @@ namespace Miderel.Db.Meta
 				string[] strArray = pDat.Split(chArray1);
 				if (strArray.Length >= 10)
 				{
-					this.Background = strArray[0];
-					base.Title = strArray[1];
+					base.Title = strArray[0];
+					this.Background = strArray[1];
 					if (strArray[2] != "")
 					{
 						this.MstSetting = new MasterSetting();

@@ -103,6 +103,7 @@ namespace Miderel.Frm.Ctrl
             // TxtContent
             // 
             this.TxtContent.AcceptsTab = true;
+            this.TxtContent.ContextMenuStrip = this.MenuText;
             this.TxtContent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.TxtContent.Location = new System.Drawing.Point(3, 17);
             this.TxtContent.Name = "TxtContent";

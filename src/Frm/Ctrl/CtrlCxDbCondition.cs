@@ -703,6 +703,7 @@ namespace Miderel.Frm.Ctrl
             {
                 this.panelLimit1.Enabled = true;
                 this.CmbFeild.Items.Clear();
+                this.CmbFeildValue.Items.Clear();
                 if (this.radioClassify.Tag != null)
                 {
                     ClassifyField[] arrClassify = (ClassifyField[])this.radioClassify.Tag;
@@ -729,6 +730,7 @@ namespace Miderel.Frm.Ctrl
             {
                 this.panelLimit1.Enabled = true;
                 this.CmbFeild.Items.Clear();
+                this.CmbFeildValue.Items.Clear();
                 if (this.radioAggregation.Tag != null)
                 {
                     AggregationField[] arrAggreation = (AggregationField[])this.radioAggregation.Tag;

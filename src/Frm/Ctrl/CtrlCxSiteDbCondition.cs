@@ -42,9 +42,8 @@ namespace Miderel.Frm.Ctrl
                     FolderTree vTree = (FolderTree)this.TViewDb.Nodes[i].Tag;
                     if (pCnn.Db == vTree.Tag.ToString())
                     {
-                        // The tree keys its groups by the lower-cased path; an empty or vanished
-                        // group opens the database node itself.
-                        this.TViewDb.SelectedNode = vTree.Open(pCnn.Group == null ? null : pCnn.Group.ToLower());
+                        // An empty or vanished group opens the database node itself.
+                        this.TViewDb.SelectedNode = vTree.Open(pCnn.Group);
                         break;
                     }
                 }

@@ -108,6 +108,10 @@ namespace Miderel.Frm.Tool
                             if (vPair.Label != null && vPair.Label.Length > 0)
                             {
                                 vHasData = true;
+                                if (vPair.Res != null && vPair.Res.Length > 0)
+                                {
+                                    vBuilder.Append("{%Res:").Append(vPair.Res).Append("%}");
+                                }
                                 vBuilder.Append(vPair.Label);
                                 if (vPair.Url != null && vPair.Url.Length > 0)
                                 {

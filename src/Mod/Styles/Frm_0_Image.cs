@@ -188,7 +188,7 @@ namespace Miderel.Mod.Styles
 			}
 			// Thumbnails are cached per image, e.g. EmbedID 42 with Ext "jpg" gives
 			// "42_thumb.jpg".
-			string mImgFilePath=Program.ImageCachePath+"\\"+this.mWebDatSimple.EmbedID+"_thumb."+this.mWebDatSimple.Ext;
+			string mImgFilePath=Path.Combine(Program.ImageCachePath,this.mWebDatSimple.EmbedID+"_thumb."+this.mWebDatSimple.Ext);
 			if(File.Exists(mImgFilePath))
 			{
 				// Image.FromFile keeps the file locked while the image is in use.

@@ -348,9 +348,7 @@ namespace Miderel.Mod.Styles
             FrmChoiseRes res = new FrmChoiseRes("Flash", false, "");
             if (res.ShowDialog() == DialogResult.OK)
             {
-                // The Flash Tag holds the resource object, not its ID. btnOk_Click parses its
-                // ToString() as the id.
-                this.radio_flash.Tag = res.SelectedRes;
+                this.radio_flash.Tag = res.SelectedRes.ID;
                 this.Ext = res.SelectedRes.Ext;
             }
         }
