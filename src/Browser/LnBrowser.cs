@@ -16,7 +16,7 @@ namespace Miderel.Browser
 
         protected override void OnNewWindow(CancelEventArgs e)
         {
-            NavigatingEventArgs args = new NavigatingEventArgs(this.StatusText);
+            NavigatingEventArgs args = new NavigatingEventArgs();
             if (StartNewWindow != null)
             {
                 StartNewWindow(this, args);
@@ -27,15 +27,9 @@ namespace Miderel.Browser
     }
 
     /// <summary>
-    /// 新窗口导航的参数，Url为要打开的地址
+    /// 新窗口导航的参数
     /// </summary>
     class NavigatingEventArgs : CancelEventArgs
     {
-        public readonly string Url;
-
-        public NavigatingEventArgs(string pUrl)
-        {
-            Url = pUrl;
-        }
     }
 }

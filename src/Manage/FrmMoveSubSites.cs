@@ -23,8 +23,7 @@ namespace Miderel.Manage
         /// <summary>
         /// Customers may be moved out of the own site and, for the main site (ID 1), out of any of
         /// its agents, as in CtrlUserManager's promote rule. They may be moved into any of the own
-        /// site's agents. The own outline is fetched fresh, so sites registered or promoted since
-        /// the last sync are listed.
+        /// site's agents.
         /// </summary>
         private void FrmMoveSubSites_Load(object sender, EventArgs e)
         {

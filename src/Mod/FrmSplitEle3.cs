@@ -22,11 +22,11 @@ namespace Miderel.Mod
             mTriSplitPane = pTriSplitPane;
             if (mTriSplitPane.LeftPane != null)
             {
-                this.NumLeftWidth.Value = Math.Max(this.NumLeftWidth.Minimum, Math.Min(this.NumLeftWidth.Maximum, mTriSplitPane.LeftPane.Width));
+                ClientService.SetNumValue(this.NumLeftWidth, mTriSplitPane.LeftPane.Width);
             }
             if (mTriSplitPane.RightPane != null)
             {
-                this.NumRightWidth.Value = Math.Max(this.NumRightWidth.Minimum, Math.Min(this.NumRightWidth.Maximum, mTriSplitPane.RightPane.Width));
+                ClientService.SetNumValue(this.NumRightWidth, mTriSplitPane.RightPane.Width);
             }
         }
 

@@ -23,8 +23,6 @@ namespace Miderel.Web
 
         public byte[] ReadRes(byte[] pDat) { return Ops.Dispatch(pDat); }
 
-        public byte[] GZipDbService(byte[] pDat) { return Ops.Dispatch(pDat); }
-
         public byte[] DbService(byte[] pDat) { return Ops.Dispatch(pDat); }
 
         public byte[] Download(string pFileName, string pDotNetVersion) { return Ops.Download(pFileName); }

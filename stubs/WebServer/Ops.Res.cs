@@ -7,8 +7,8 @@ using Miderel.Db.Meta;
 namespace Miderel.Web
 {
     /// <summary>
-    /// 我的资源: uploading Flash, movies and files (bytes kept in SiteData.FileData) and deleting
-    /// any site resource.
+    /// 我的资源: uploading Flash, movies and files (their lists only) and deleting any site
+    /// resource.
     /// </summary>
     static partial class Ops
     {
@@ -52,7 +52,6 @@ namespace Miderel.Web
             }
             f.SiteID = r.Site.ID;
             f.Length = f.Data == null ? 0 : f.Data.Length;
-            r.Site.FileData[f.ID] = f.Data;
             list[f.ID] = f.ToSiteResInfo();
             return Reply(new ReturnInfo(true, f.ID.ToString()));
         }
@@ -68,7 +67,6 @@ namespace Miderel.Web
             {
                 return Reply(new ReturnInfo("资源不存在：" + id));
             }
-            r.Site.FileData.Remove(id);
             return Reply(new ReturnInfo());
         }
 

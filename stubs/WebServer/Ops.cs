@@ -876,14 +876,7 @@ namespace Miderel.Web
                 return Reply(new ReturnInfo("记录不存在"));
             }
             img.ID = Store.NewID();
-            img.Length = img.Data.Length;
             img.CreateDt = DateTime.Now;
-            using (Image pic = Image.FromStream(new MemoryStream(img.Data)))
-            {
-                img.Width = pic.Width;
-                img.Height = pic.Height;
-            }
-            rd.Image = img;
             rd.Thumb = new CThumb();
             rd.Thumb.CreateDt = img.CreateDt;
             rd.Thumb.Data = Store.MakeThumb(img.Data, new Size(96, 96));
@@ -898,7 +891,6 @@ namespace Miderel.Web
             {
                 return Reply(new ReturnInfo("记录不存在"));
             }
-            rd.Image = null;
             rd.Thumb = null;
             rd.Rec.Thumb = 0;
             return Reply(new ReturnInfo());

@@ -15,7 +15,7 @@ namespace Miderel.Web
     /// One site the stand-in keeps: its account and everything the client's WebSiteInfo packet
     /// carries, plus the bytes of its resources and its records.
     /// </summary>
-    partial class SiteData
+    class SiteData
     {
         public uint ID;
         public string Name;
@@ -51,7 +51,6 @@ namespace Miderel.Web
         public Dictionary<uint, TextPieceInfo> TextPieceData = new Dictionary<uint, TextPieceInfo>();
         public Dictionary<uint, ImgInfo> ImageData = new Dictionary<uint, ImgInfo>();
         public Dictionary<uint, ImgInfo> ThumbData = new Dictionary<uint, ImgInfo>();
-        public Dictionary<uint, byte[]> FileData = new Dictionary<uint, byte[]>();
 
         // The site's record groups ('/'-paths) in each database, keyed by database ID
         public Dictionary<int, List<string>> Groups = new Dictionary<int, List<string>>();
@@ -80,14 +79,13 @@ namespace Miderel.Web
     }
 
     /// <summary>
-    /// A record with the groups it is in, its cover image and thumbnail, and its attachments
+    /// A record with the groups it is in, its cover's thumbnail, and its attachments
     /// (each CObject holds the whole file in Data).
     /// </summary>
     class RecordData
     {
         public CRecord Rec;
         public List<string> Groups = new List<string>();
-        public CImage Image;
         public CThumb Thumb;
         public List<CObject> Files = new List<CObject>();
 
@@ -101,7 +99,7 @@ namespace Miderel.Web
     /// The stand-in's whole state: every site (sub-sites have ParentID set), the records of the
     /// four system databases, and one counter for new IDs.
     /// </summary>
-    static partial class Store
+    static class Store
     {
         public static SortedList<uint, SiteData> Sites = new SortedList<uint, SiteData>();
         public static SortedList<int, DbData> Dbs = new SortedList<int, DbData>();
@@ -237,7 +235,6 @@ namespace Miderel.Web
         /// </summary>
         internal static void Load(string pPath)
         {
-            uint maxID = 0;
             foreach (string line in File.ReadAllLines(pPath))
             {
                 if (line.Trim().Length == 0 || line.StartsWith("#"))
@@ -253,7 +250,6 @@ namespace Miderel.Web
                     }
                 }
                 uint id = f.Length > 1 ? ToUInt(f[1]) : 0;
-                maxID = Math.Max(maxID, id);
                 switch (f[0])
                 {
                     case "site":
@@ -338,7 +334,6 @@ namespace Miderel.Web
                         break;
                 }
             }
-            mLastID = Math.Max(mLastID, maxID);
         }
 
         private static void LoadSite(string[] f)
@@ -359,6 +354,10 @@ namespace Miderel.Web
             s.Owner._责任人 = f[11];
             s.Owner._联系电话 = f[12];
             s.Owner._电子邮件 = f[13];
+            s.State = (byte)ToUInt(f[14]);
+            s.TotalAmount = ToUInt(f[15]);
+            s.BonusAmount = ToUInt(f[16]);
+            s.ConsumeAmount = ToUInt(f[17]);
             s.CurSite.ID = NewID();
             s.CurSite.SiteID = s.ID;
             s.CurSite.Name = s.BaseInfo.Title;

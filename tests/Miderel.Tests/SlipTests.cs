@@ -1,22 +1,19 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Miderel.Base;
 using Miderel.Common.Search;
-using Miderel.Ctrl;
 using Miderel.Ctrl.Editor;
 using Miderel.Frm;
 using Miderel.Mod;
 using Miderel.Web.Eles;
-using Miderel.Web.Meta;
 using Xunit;
 using static Miderel.Tests.FormDriver;
 
 namespace Miderel.Tests
 {
     /// <summary>
-    /// Plain slips of the first commit that gave wrong results, each caught through the program's
-    /// own code.
+    /// Group paths keep their case, the page tree keeps same-named folders and pages, the upload
+    /// previews' zoom label matches their scale, and a double-clicked module gets its shell.
     /// </summary>
     public class SlipTests
     {

@@ -27,9 +27,9 @@ namespace Miderel.Mod.Styles
             this.TxtUrl.Text = vDat.MoreUrl;
             // A show type past the list falls back to the first one.
             this.CmbShowType.SelectedIndex = vDat.ShowTypeID < this.CmbShowType.Items.Count ? vDat.ShowTypeID : 0;
-            this.NumWidth.Value = Math.Min(this.NumWidth.Maximum, Math.Max(this.NumWidth.Minimum, vDat.With));
-            this.NumHeight.Value = Math.Min(this.NumHeight.Maximum, Math.Max(this.NumHeight.Minimum, vDat.Height));
-            this.NumScrollSize.Value = Math.Min(this.NumScrollSize.Maximum, Math.Max(this.NumScrollSize.Minimum, vDat.ScrollSize));
+            ClientService.SetNumValue(this.NumWidth, vDat.With);
+            ClientService.SetNumValue(this.NumHeight, vDat.Height);
+            ClientService.SetNumValue(this.NumScrollSize, vDat.ScrollSize);
             if (vDat.ImgList != null)
             {
                 for (int i = 0; i < vDat.ImgList.Length; i++)

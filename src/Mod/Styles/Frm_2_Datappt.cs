@@ -49,19 +49,11 @@ namespace Miderel.Mod.Styles
             WebDatDbImgList vDat = new WebDatDbImgList(this.mWebMod.Data);
             // A type beyond the list opens as the first one.
             this.CmbShowType.SelectedIndex = vDat.ShowTypeID < this.CmbShowType.Items.Count ? vDat.ShowTypeID : 0;
-            ShowNum(this.NumWidth, vDat.With);
-            ShowNum(this.NumHeight, vDat.Height);
-            ShowNum(this.NumScrollSize, vDat.ScrollSize);
+            ClientService.SetNumValue(this.NumWidth, vDat.With);
+            ClientService.SetNumValue(this.NumHeight, vDat.Height);
+            ClientService.SetNumValue(this.NumScrollSize, vDat.ScrollSize);
             this.ChkHideTitle.Checked = vDat.HideTitle;
             this.TxtMoreUrl.Text = vDat.MoreUrl;
-        }
-
-        /// <summary>
-        /// NumericUpDown.Value throws outside Minimum..Maximum, so the saved value is clamped.
-        /// </summary>
-        private static void ShowNum(NumericUpDown pNum, int pValue)
-        {
-            pNum.Value = Math.Max(pNum.Minimum, Math.Min(pNum.Maximum, pValue));
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

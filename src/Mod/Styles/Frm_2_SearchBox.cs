@@ -64,14 +64,14 @@ namespace Miderel.Mod.Styles
             this.ChkCanChoiseDb.Checked = this.mDat.CanChoiseDb;
             this.TxtBtnText.Text = this.mDat.BtnText;
             this.ChkBtnBold.Checked = this.mDat.BtnBold;
-            ShowNum(this.NumBtnWidth, this.mDat.BtnWidth);
-            ShowNum(this.NumBtnFontSize, this.mDat.BtnFontSize);
-            ShowNum(this.NumHeight, this.mDat.Height);
-            ShowNum(this.NumFontSize, this.mDat.FontSize);
-            ShowNum(this.NumPreIndent, this.mDat.PreIndent);
-            ShowNum(this.NumDbIndent, this.mDat.DbIndent);
-            ShowNum(this.NumDbShowWidth, this.mDat.DbShowWidth);
-            ShowNum(this.NumChoiseDbBoxWidth, this.mDat.ChoiseDbBoxWidth);
+            ClientService.SetNumValue(this.NumBtnWidth, this.mDat.BtnWidth);
+            ClientService.SetNumValue(this.NumBtnFontSize, this.mDat.BtnFontSize);
+            ClientService.SetNumValue(this.NumHeight, this.mDat.Height);
+            ClientService.SetNumValue(this.NumFontSize, this.mDat.FontSize);
+            ClientService.SetNumValue(this.NumPreIndent, this.mDat.PreIndent);
+            ClientService.SetNumValue(this.NumDbIndent, this.mDat.DbIndent);
+            ClientService.SetNumValue(this.NumDbShowWidth, this.mDat.DbShowWidth);
+            ClientService.SetNumValue(this.NumChoiseDbBoxWidth, this.mDat.ChoiseDbBoxWidth);
             // An empty colour shows as Transparent, which OK turns back into "".
             if (this.mDat.Background != null && this.mDat.Background.Length > 0)
             {
@@ -83,14 +83,6 @@ namespace Miderel.Mod.Styles
             }
             this.LabBackImg.Text = this.mDat.BackImg;
             this.ChkUseMaster.Checked = this.mDat.MstSetting != null;
-        }
-
-        /// <summary>
-        /// NumericUpDown.Value throws outside Minimum..Maximum, so the saved value is clamped.
-        /// </summary>
-        private static void ShowNum(NumericUpDown pNum, int pValue)
-        {
-            pNum.Value = Math.Max(pNum.Minimum, Math.Min(pNum.Maximum, pValue));
         }
 
         /// <summary>
