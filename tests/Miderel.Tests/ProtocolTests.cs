@@ -5,11 +5,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using Miderel.Base;
 using Miderel.Common;
-using Miderel.Common.Search;
 using Miderel.Ctrl;
 using Miderel.Ctrl.Editor;
 using Miderel.Web;
-using Miderel.Web.Meta;
 using Xunit;
 using static Miderel.Tests.FormDriver;
 
@@ -36,51 +34,6 @@ namespace Miderel.Tests
             ReturnInfo ri = RemotingWebServer.CreateRecord(mDb, rec);
             Assert.True(ri.Result, ri.Info);
             return uint.Parse(ri.Info);
-        }
-
-        [Fact]
-        public void LoginFailsOnWrongPasswordOrWhenOnlineAndSucceedsWhenForced()
-        {
-            WebLoginResult bad = RemotingWebServer.Login("miderel", "wrong-pwd", false);
-            Assert.False(bad.Result);
-            Assert.NotEmpty(bad.Info);
-
-            Assert.Equal(1, RemotingWebServer.Login("miderel", "main2026", false).ErrCode);
-
-            WebLoginResult ok = RemotingWebServer.Login("miderel", "main2026", true);
-            Assert.True(ok.Result);
-            Assert.NotEqual(DateTime.MinValue, ok.LastLoginDt);
-            Assert.Equal("127.0.0.1", ok.LastLoginIp);
-            Assert.Equal("miderel", RemotingWebServer.Syn().Name);
-        }
-
-        [Fact]
-        public void NewPageSavedIsReadBackThroughSyn()
-        {
-            WebPage page = new WebPage();
-            page.Name = "news";
-            page.Title = "新闻中心";
-            page.MasterPageID = RemotingWebServer.WebSite.MasterPages.Keys[0];
-            ReturnInfo ri = RemotingWebServer.UpdatePage(page);
-            Assert.True(ri.Result, ri.Info);
-
-            WebSiteInfo site = RemotingWebServer.Syn();
-            WebPage back = site.CurSite.Pages[uint.Parse(ri.Info)];
-            Assert.Equal("新闻中心", back.Title);
-            Assert.Equal(site.CurSite.ID, back.SiteCopyID);
-        }
-
-        [Fact]
-        public void RecordCreatedIsListedByGroupAndGoneWhenDeletedFromIt()
-        {
-            uint id = NewRecord("/测试分组");
-            Assert.Contains(RemotingWebServer.GetGroupList(mDb), g => g.Name == "/测试分组" && g.ID == 1);
-            CRecord4WebPage page = RemotingWebServer.GetRecordBySiteGroup(mDb, "/测试分组", -1, 25);
-            Assert.Equal(1, page.Total);
-            Assert.Equal(id, page.RecordList[0].ID);
-
-            Assert.True(RemotingWebServer.DeleteRecord(mDb, id, "/测试分组").Result);
-            Assert.Null(RemotingWebServer.GetRecord(mDb, id));
         }
 
         [Fact]

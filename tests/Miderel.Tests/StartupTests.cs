@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Miderel.Web;
 using Xunit;
@@ -9,7 +8,8 @@ using static Miderel.Tests.FormDriver;
 namespace Miderel.Tests
 {
     /// <summary>
-    /// Main's chain without a person: FrmLogin's login, FrmSyn, and FrmMain's four panels.
+    /// Main's chain without a person: the update check, FrmLogin's login (also a forced one),
+    /// FrmSyn, and FrmMain's four panels.
     /// </summary>
     [Collection("Server")]
     public class StartupTests
@@ -18,27 +18,69 @@ namespace Miderel.Tests
         {
         }
 
-        private static FrmLogin LoginWith(string pPassword)
+        /// <summary>
+        /// Logs in as miderel through FrmLogin's 确认. Each message box is answered with its
+        /// default button (OK, or Yes to a question); their captions are returned.
+        /// </summary>
+        private static string LoginWith(FrmLogin pForm, string pPassword)
         {
-            FrmLogin frm = new FrmLogin();
-            Call(frm, "FrmLogin_Load", frm, EventArgs.Empty);
-            Field<TextBox>(frm, "TxtSiteName").Text = "miderel";
-            Field<TextBox>(frm, "TxtPassword").Text = pPassword;
-            Field<TextBox>(frm, "TxtValid").Text = Field<Label>(frm, "labValid").Text;
-            WithMessageBoxesClosed(() => Call(frm, "btnLogin_Click", frm, EventArgs.Empty));
-            return frm;
+            Call(pForm, "FrmLogin_Load", pForm, EventArgs.Empty);
+            Field<TextBox>(pForm, "TxtSiteName").Text = "miderel";
+            Field<TextBox>(pForm, "TxtPassword").Text = pPassword;
+            Field<TextBox>(pForm, "TxtValid").Text = Field<Label>(pForm, "labValid").Text;
+            string captions = "";
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    captions += box.Text + "\n";
+                    box.AcceptButton.PerformClick();
+                }
+            };
+            timer.Start();
+            try
+            {
+                Call(pForm, "btnLogin_Click", pForm, EventArgs.Empty);
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return captions;
+        }
+
+        [Fact]
+        public void OlderClientIsSentToTheUpdateInsteadOfTheLogin()
+        {
+            // Main shows FrmUpdatePrompt instead of FrmLogin when this call, with these
+            // arguments, answers true.
+            int version = Program.Version;
+            Program.Version = version - 1;
+            try
+            {
+                Assert.True(RemotingWebServer.CheckUpdate(Program.ServerCode, Program.Version, Program.ComputeCode).Result);
+            }
+            finally
+            {
+                Program.Version = version;
+            }
+            Assert.False(RemotingWebServer.CheckUpdate(Program.ServerCode, Program.Version, Program.ComputeCode).Result);
         }
 
         [Fact]
         public void LoginRefusesAWrongPasswordThenAcceptsTheRightOneAndSynLoadsTheSite()
         {
-            using (FrmLogin wrong = LoginWith("wrong2026"))
+            using (FrmLogin wrong = new FrmLogin())
             {
+                LoginWith(wrong, "wrong2026");
                 Assert.NotEqual(DialogResult.OK, wrong.DialogResult);
             }
             RemotingWebServer.Logout();
-            using (FrmLogin right = LoginWith("main2026"))
+            using (FrmLogin right = new FrmLogin())
             {
+                LoginWith(right, "main2026");
                 Assert.Equal(DialogResult.OK, right.DialogResult);
             }
             Assert.StartsWith("miderel.", RemotingWebServer.GetMyAuthority());
@@ -49,6 +91,20 @@ namespace Miderel.Tests
                 Assert.True((bool)Call(syn, "SynSite"));
             }
             Assert.Equal("miderel", RemotingWebServer.WebSite.Name);
+        }
+
+        [Fact]
+        public void LoginToASiteOnlineElsewhereIsForcedAfterTheUserSaysYes()
+        {
+            // Another session holds the site online, as the fixture's does; the forced login
+            // keeps the same site and password, so the other test classes are not disturbed.
+            RemotingWebServer.Login("miderel", "main2026", true);
+            using (FrmLogin frm = new FrmLogin())
+            {
+                string captions = LoginWith(frm, "main2026");
+                Assert.Equal("登录问询\n登录安全提示信息\n", captions);
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
         }
 
         [Fact]
