@@ -1,9 +1,15 @@
 using System;
-using System.Reflection;
+using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using Miderel.Ctrl;
+using Miderel.Db.Condition;
 using Miderel.Db.Meta;
+using Miderel.Frm.Ctrl;
 using Miderel.Mod;
 using Miderel.Mod.Styles;
+using Miderel.Web;
 using Miderel.Web.Eles;
 using Xunit;
 using static Miderel.Tests.FormDriver;
@@ -89,6 +95,87 @@ namespace Miderel.Tests
                 {
                     frm.Dispose();
                 }
+            }
+        }
+
+        [Fact]
+        public void SiteSearchBoxTitleAndColourComeBackOnReopen()
+        {
+            WebMod mod = new WebMod { Name = "站内搜索", DsProvider = 1 };
+            Frm_1_SiteSearchBox frm = new Frm_1_SiteSearchBox(mod);
+            Field<TextBox>(frm, "TxtTitle").Text = "全站搜索";
+            Field<Label>(frm, "LabColor").BackColor = Color.FromArgb(0x33, 0x66, 0x99);
+            ClickOk(frm);
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+
+            Frm_1_SiteSearchBox again = new Frm_1_SiteSearchBox(mod);
+            Assert.Equal("全站搜索", Field<TextBox>(again, "TxtTitle").Text);
+            Assert.Equal(Color.FromArgb(0x33, 0x66, 0x99).ToArgb(), Field<Label>(again, "LabColor").BackColor.ToArgb());
+        }
+
+        [Fact]
+        public void ImgWithTxtSavesTheIdOfTheChosenFlash()
+        {
+            FileObj swf = new FileObj { ResType = 2, Path = "", Name = Guid.NewGuid().ToString("N") + ".swf", Ext = "swf", Data = new byte[] { 0x46, 0x57, 0x53 }, Length = 3, CreateDt = DateTime.Now };
+            Assert.True(RemotingWebServer.UploadSiteFile(swf).Result);
+            WebMod mod = new WebMod();
+            Frm_0_ImgWithTxt frm = new Frm_0_ImgWithTxt(mod);
+            Field<TextBox>(Field<CtrTextPiece>(frm, "ctrTextPiece1"), "TxtTitle").Text = "简介";
+            Field<RadioButton>(frm, "radio_flash").Checked = true;
+            WithDialogsAnswered(() => Call(frm, "linkGetFlash_LinkClicked", null, null), f =>
+            {
+                ListView lv = Field<ListView>(Field<CtrlSiteRes>(f, "ctrlSiteRes1"), "LView");
+                lv.Items.Cast<ListViewItem>().First(i => ((SiteResInfo)i.Tag).ID == swf.ID).Selected = true;
+                ClickOk(f);
+            });
+            ClickOk(frm);
+
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            WebDatImgWithTxt dat = new WebDatImgWithTxt(mod.Data);
+            Assert.Equal(2, dat.EmbedType);
+            Assert.Equal(swf.ID, dat.EmbedID);
+            Assert.True(RemotingWebServer.DeleteTextPiece(((WebDsCondition)mod.Condition).RecordId).Result);
+            Assert.True(RemotingWebServer.DeleteSiteFile(swf.ID, 2).Result);
+        }
+
+        [Fact]
+        public void TextPieceKeepsIconTagsThroughTheGridEditorAndCutsThroughItsMenu()
+        {
+            CtrTextPiece piece = new CtrTextPiece();
+            piece.DataFormat = 3;
+            RichTextBox txt = Field<RichTextBox>(piece, "TxtContent");
+            string[] lines = { "名称:100\t价格:80", "{%Res:新%}智能音箱\t299" };
+            txt.Lines = lines;
+            // 辅助处理工具 opens the grid editor; its OK writes the grid back into the text.
+            WithDialogsAnswered(() => Call(piece, "linkPrepair_LinkClicked", null, null), f => ClickOk(f));
+            Assert.Equal(lines, txt.Lines);
+
+            // The text box's own context menu: 剪切 takes out the selected text.
+            txt.Select(0, 2);
+            txt.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith("剪切")).PerformClick();
+            Assert.StartsWith(":100\t价格", txt.Text);
+        }
+
+        [Fact]
+        public void ImageModuleReopensWithTheThumbnailItCached()
+        {
+            string old = Program.ImageCachePath;
+            Program.ImageCachePath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                WebDatSimple dat = new WebDatSimple { EmbedType = 1, EmbedID = 40, Ext = "png", Title = "标志" };
+                WebMod mod = new WebMod { Data = dat.GetModData() };
+                new Frm_0_Image(mod).Dispose();
+                Assert.True(File.Exists(Path.Combine(Program.ImageCachePath, "40_thumb.png")));
+                using (Frm_0_Image again = new Frm_0_Image(mod))
+                {
+                    Assert.NotNull(Field<PictureBox>(again, "Pic1").Image);
+                }
+            }
+            finally
+            {
+                Directory.Delete(Program.ImageCachePath, true);
+                Program.ImageCachePath = old;
             }
         }
     }

@@ -1,7 +1,8 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
+using Miderel.Base;
+using Miderel.Common;
 using Miderel.Common.Search;
 using Miderel.Db.Condition;
 using Miderel.Db.Meta;
@@ -16,7 +17,8 @@ using static Miderel.Tests.FormDriver;
 namespace Miderel.Tests
 {
     /// <summary>
-    /// Database-bound module settings: the slideshow dialog's OK path and the billboard condition.
+    /// Database-bound module settings: the slideshow dialog's OK path, the billboard condition and the
+    /// list-browse conditions of a database and of the site's own groups.
     /// </summary>
     [Collection("Server")]
     public class ModDialogTests2
@@ -88,6 +90,46 @@ namespace Miderel.Tests
             Assert.Equal(cnn.ExplorerType, back.ExplorerType);
             Assert.Equal(cnn.CrossID, back.CrossID);
             Assert.Equal(cnn.ClassId, back.ClassId);
+        }
+
+        [Fact]
+        public void DataExplorerSwitchedFromAggregationToClassifySavesBeforeAFieldIsPicked()
+        {
+            WebMod mod = new WebMod { Name = "列表浏览", DsProvider = 2, Title = "" };
+            Frm_2_DataExplorer dlg = new Frm_2_DataExplorer(mod);
+            CtrlCxDbCondition ctrl = Field<CtrlCxDbCondition>(dlg, "ctrlCxDbCondition1");
+            TreeView tv = Field<TreeView>(ctrl, "TViewDb");
+            IntPtr handle = tv.Handle; // A tree raises AfterSelect only once it has a window handle.
+            tv.SelectedNode = tv.Nodes.Cast<TreeNode>().First(n => ((DbWithClassiInfo)n.Tag).DbId == SysDbDefines.产品库标识);
+            Field<RadioButton>(ctrl, "radioAggregation").Checked = true;
+            Field<ComboBox>(ctrl, "CmbFeild").SelectedIndex = 0;
+            Field<ComboBox>(ctrl, "CmbFeildValue").SelectedIndex = 0;
+            Field<RadioButton>(ctrl, "radioClassify").Checked = true;
+            ClickOk(dlg);
+
+            Assert.Equal(DialogResult.OK, dlg.DialogResult);
+            DbExplorerCondition cnn = Assert.IsType<DbExplorerCondition>(mod.Condition);
+            Assert.Equal(1, cnn.ExplorerType);
+            Assert.Equal(0u, cnn.ClassId);
+        }
+
+        [Fact]
+        public void SiteDataExplorerReopensOnAGroupNamedWithCapitals()
+        {
+            int db = SysDbDefines.资讯库标识;
+            string group = "/VIP专区" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            CRecord rec = new CRecord { Meta = new string[10] };
+            rec.Meta[0] = "会员通知";
+            rec.Meta[1] = group;
+            ReturnInfo ri = RemotingWebServer.CreateRecord(db, rec);
+            Assert.True(ri.Result, ri.Info);
+
+            WebMod mod = new WebMod { Name = "列表浏览", DsProvider = 1, Title = "" };
+            mod.Condition = new SiteDataExplorerCondition { Db = db.ToString(), Group = group };
+            Frm_1_SiteDataExplorer dlg = new Frm_1_SiteDataExplorer(mod);
+            ClickOk(dlg);
+            Assert.Equal(group, ((SiteDataExplorerCondition)mod.Condition).Group);
+            Assert.True(RemotingWebServer.DeleteRecord(db, uint.Parse(ri.Info), group).Result);
         }
     }
 }
