@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Miderel.Base;
 using Miderel.Ctrl;
@@ -26,21 +25,39 @@ namespace Miderel.Tests
         }
 
         [Fact]
-        public void ImageUploadedThroughFrmUploadImageShowsUnderItsFolderAndReadsBack()
+        public void ImageUploadedAndReplacedThroughFrmUploadImageIsListedWithItsSizeAndReadsBack()
         {
-            string file = Path.Combine(Path.GetTempPath(), "res_logo.png");
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
             using (Bitmap bmp = new Bitmap(8, 6))
             {
                 bmp.Save(file, ImageFormat.Png);
             }
-            // What TbarOpen_Click does after the file dialog
-            FrmUploadImage frm = new FrmUploadImage("标志\\小图", false, Size.Empty, 0, "");
-            Field<OpenFileDialog>(frm, "OpenDlg").FileName = file;
-            Field<ImgInfo>(frm, "mImgInfo").Ext = "png";
-            Field<TextBox>(frm, "TxtTitle").Text = "logo";
-            Click(frm, "TbarUpdate_Click");
-            Assert.Equal(DialogResult.OK, frm.DialogResult);
-            uint id = frm.UploadResInfo.ID;
+            byte[] bytes = File.ReadAllBytes(file);
+            // What TbarOpen_Click does after the file dialog, then 上传: the site's image list has
+            // the image's size and date at once
+            Func<FrmUploadImage, uint> upload = frm =>
+            {
+                Field<OpenFileDialog>(frm, "OpenDlg").FileName = file;
+                Field<ImgInfo>(frm, "mImgInfo").Ext = "png";
+                Field<TextBox>(frm, "TxtTitle").Text = "logo";
+                Click(frm, "TbarUpdate_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                SiteResInfo listed = RemotingWebServer.WebSite.Images[frm.UploadResInfo.ID];
+                Assert.Equal(bytes.Length, listed.Len);
+                Assert.Equal(DateTime.Today, listed.CreateDt.Date);
+                return listed.ID;
+            };
+            uint id;
+            try
+            {
+                id = upload(new FrmUploadImage("标志\\小图", false, Size.Empty, 0, ""));
+                // 更新 (CtrlSiteRes.TbarUpdate_Click) opens the dialog on the listed image
+                Assert.Equal(id, upload(new FrmUploadImage(RemotingWebServer.WebSite.Images[id], false, Size.Empty, 0, "")));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
 
             CtrlSiteRes ctrl = new CtrlSiteRes();
             ctrl.Init("图片", false, "", true);
@@ -48,7 +65,7 @@ namespace Miderel.Tests
             TreeNode sub = FindByText(FindByText(root, "标志"), "小图");
             Assert.Contains(sub.Nodes.Cast<TreeNode>(), n => n.Tag is SiteResInfo r && r.ID == id);
 
-            Assert.Equal(File.ReadAllBytes(file), RemotingWebServer.ReadImage(id, 0).Data);
+            Assert.Equal(bytes, RemotingWebServer.ReadImage(id, 0).Data);
         }
 
         static TreeNode FindByText(TreeNode pParent, string pText)
