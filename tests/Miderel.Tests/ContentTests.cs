@@ -193,9 +193,8 @@ namespace Miderel.Tests
             Assert.Empty(Field<ListView>(ctrl, "Lview").Items);
 
             string shown = WithMessageBoxesClosed(() => Click(ctrl, "MenuFolderDelete_Click"));
-            // Under Mono a box's controls are its buttons: this is 删除's one Yes/No question
-            // (当前分组包含数据记录，您确认要删除吗?), and closing it answers no
-            Assert.Equal("Yes|No\n", shown);
+            // Closing the question answers no
+            Assert.Equal("当前分组包含数据记录，您确认要删除吗?\n", shown);
             Assert.Contains(RemotingWebServer.GetGroupList(SysDbDefines.资讯库标识), g => g.Name == group);
         }
 

@@ -53,7 +53,8 @@ namespace Miderel.Tests
         }
 
         /// <summary>
-        /// Runs pAction while a timer closes every message box it shows, and returns their texts.
+        /// Runs pAction while a timer closes every message box it shows (closing one is not Yes),
+        /// and returns their messages.
         /// </summary>
         internal static string WithMessageBoxesClosed(Action pAction)
         {
@@ -61,9 +62,23 @@ namespace Miderel.Tests
         }
 
         /// <summary>
-        /// The same, and pAnswer gets each other modal dialog that opens meanwhile.
+        /// The same, but each box is answered with its default button (OK, or Yes to a question).
+        /// </summary>
+        internal static string WithMessageBoxesAnsweredYes(Action pAction)
+        {
+            return Answer(pAction, null, true);
+        }
+
+        /// <summary>
+        /// The same as WithMessageBoxesClosed, and pAnswer gets each other modal dialog that opens
+        /// meanwhile.
         /// </summary>
         internal static string WithDialogsAnswered(Action pAction, Action<Form> pAnswer)
+        {
+            return Answer(pAction, pAnswer, false);
+        }
+
+        private static string Answer(Action pAction, Action<Form> pAnswer, bool pYes)
         {
             string texts = "";
             Timer timer = new Timer();
@@ -78,8 +93,16 @@ namespace Miderel.Tests
                     }
                     else if (f.GetType().Name.Contains("MessageBox"))
                     {
-                        texts += string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)) + "\n";
-                        f.Close();
+                        // Mono's box draws its message itself: it is kept in a field, not a control.
+                        texts += Field<string>(f, "msgbox_text") + "\n";
+                        if (pYes)
+                        {
+                            f.AcceptButton.PerformClick();
+                        }
+                        else
+                        {
+                            f.Close();
+                        }
                     }
                 }
             };

@@ -47,32 +47,14 @@ namespace Miderel.Tests
         }
 
         /// <summary>
-        /// Runs pAction while a timer answers Yes to every message box it shows (closing one is not
-        /// Yes under Mono), and returns their messages.
+        /// Loads the site into pBox and adds a new page folder under 网页, as 添加目录 does.
         /// </summary>
-        private static string WithMessageBoxesAnsweredYes(Action pAction)
+        private static TreeNode NewFolder(CtrlWebSiteBox pBox)
         {
-            string texts = "";
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                {
-                    texts += Field<string>(f, "msgbox_text") + "\n";
-                    f.DialogResult = DialogResult.Yes;
-                }
-            };
-            timer.Start();
-            try
-            {
-                pAction();
-            }
-            finally
-            {
-                timer.Stop();
-            }
-            return texts;
+            pBox.LoadWebSite();
+            TreeNode folder = new TreeNode(NewName("d"), 4, 4);
+            Field<TreeView>(pBox, "TView1").Nodes[0].Nodes[1].Nodes.Add(folder);
+            return folder;
         }
 
         /// <summary>
@@ -232,9 +214,7 @@ namespace Miderel.Tests
         {
             using (CtrlWebSiteBox box = new CtrlWebSiteBox())
             {
-                box.LoadWebSite();
-                TreeNode folder = new TreeNode(NewName("d"), 4, 4);
-                Field<TreeView>(box, "TView1").Nodes[0].Nodes[1].Nodes.Add(folder);
+                TreeNode folder = NewFolder(box);
                 WebPage a = AddPage(folder, NewName("a"));
                 WebPage b = AddPage(folder, NewName("b"));
 
@@ -258,9 +238,7 @@ namespace Miderel.Tests
             using (CtrlWebSiteBox box = new CtrlWebSiteBox())
             using (CtrlWebSiteBox other = new CtrlWebSiteBox())
             {
-                box.LoadWebSite();
-                TreeNode folder = new TreeNode(NewName("d"), 4, 4);
-                Field<TreeView>(box, "TView1").Nodes[0].Nodes[1].Nodes.Add(folder);
+                TreeNode folder = NewFolder(box);
                 WebPage a = AddPage(folder, NewName("a"));
                 WebPage b = AddPage(folder, NewName("b"));
                 WebPage c = AddPage(folder, NewName("c"));

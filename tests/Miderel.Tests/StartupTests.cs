@@ -20,7 +20,7 @@ namespace Miderel.Tests
 
         /// <summary>
         /// Logs in as miderel through FrmLogin's 确认. Each message box is answered with its
-        /// default button (OK, or Yes to a question); their captions are returned.
+        /// default button (OK, or Yes to a question); their messages are returned.
         /// </summary>
         private static string LoginWith(FrmLogin pForm, string pPassword)
         {
@@ -28,27 +28,7 @@ namespace Miderel.Tests
             Field<TextBox>(pForm, "TxtSiteName").Text = "miderel";
             Field<TextBox>(pForm, "TxtPassword").Text = pPassword;
             Field<TextBox>(pForm, "TxtValid").Text = Field<Label>(pForm, "labValid").Text;
-            string captions = "";
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                {
-                    captions += box.Text + "\n";
-                    box.AcceptButton.PerformClick();
-                }
-            };
-            timer.Start();
-            try
-            {
-                Call(pForm, "btnLogin_Click", pForm, EventArgs.Empty);
-            }
-            finally
-            {
-                timer.Stop();
-            }
-            return captions;
+            return WithMessageBoxesAnsweredYes(() => Call(pForm, "btnLogin_Click", pForm, EventArgs.Empty));
         }
 
         [Fact]
@@ -101,8 +81,9 @@ namespace Miderel.Tests
             RemotingWebServer.Login("miderel", "main2026", true);
             using (FrmLogin frm = new FrmLogin())
             {
-                string captions = LoginWith(frm, "main2026");
-                Assert.Equal("登录问询\n登录安全提示信息\n", captions);
+                string shown = LoginWith(frm, "main2026");
+                Assert.Contains("强行登录", shown);
+                Assert.Contains("登录成功", shown);
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
         }
