@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Miderel.Base;
 using Miderel.Common;
@@ -43,7 +42,7 @@ namespace Miderel.Tests
             RemotingWebServer.DeleteRecord(mDb, id, "/待删分组");
             CtrlContentManager ctrl = new CtrlContentManager();
             ctrl.Init("新闻资讯");
-            TreeView tree = (TreeView)typeof(CtrlContentManager).GetField("TView", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctrl);
+            TreeView tree = Field<TreeView>(ctrl, "TView");
             foreach (TreeNode n in tree.Nodes[0].Nodes)
             {
                 if (((FolderNode)n.Tag).Path == "/待删分组")
