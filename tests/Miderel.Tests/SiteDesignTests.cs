@@ -363,12 +363,7 @@ namespace Miderel.Tests
             {
                 TreeNode pages = new TreeNode("网页", 3, 3);
                 WebPage page = AddPage(pages, NewName("w"));
-                SplitPane sp = new SplitPane();
-                sp.FixPane = new WebPane();
-                sp.FreePane = new WebPane();
-                sp.ID = page.GetNewEleID();
-                sp.Parent = 1;
-                page.AddEle(sp);
+                SplitPane sp = SplitElementTests.AddSplit(page);
                 Call(exp, "CtrlLeftSidebar_PageSelected", page.Node, page, false);
 
                 ContextMenuStrip menu = Field<ContextMenuStrip>(exp, "MenuEle");

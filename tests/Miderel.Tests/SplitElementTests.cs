@@ -17,25 +17,24 @@ namespace Miderel.Tests
     public class SplitElementTests
     {
         /// <summary>
-        /// A page with one split whose FixPane and FreePane are numbered by AddEle.
+        /// Adds to pPage a split in area 1 whose FixPane and FreePane are numbered by AddEle.
         /// </summary>
-        private static WebPage PageWithSplit(out SplitPane sp)
+        internal static SplitPane AddSplit(WebPage pPage)
         {
-            WebPage page = new WebPage();
-            sp = new SplitPane();
+            SplitPane sp = new SplitPane();
             sp.FixPane = new WebPane();
             sp.FreePane = new WebPane();
-            sp.ID = page.GetNewEleID();
+            sp.ID = pPage.GetNewEleID();
             sp.Parent = 1;
-            page.AddEle(sp);
-            return page;
+            pPage.AddEle(sp);
+            return sp;
         }
 
         [Fact]
         public void ShowHiddenModPutsCheckedModuleIntoPaneOrMasterArea()
         {
-            SplitPane sp;
-            WebPage page = PageWithSplit(out sp);
+            WebPage page = new WebPage();
+            SplitPane sp = AddSplit(page);
             WebMod m1 = new WebMod { ID = 600, Name = "图片" };
             WebMod m2 = new WebMod { ID = 601, Name = "页脚" };
             page.Eles.Add(m1);
@@ -63,8 +62,8 @@ namespace Miderel.Tests
         [Fact]
         public void HorizontalSplitGrowingToThreePanesGetsNewPaneId()
         {
-            SplitPane sp;
-            WebPage page = PageWithSplit(out sp);
+            WebPage page = new WebPage();
+            SplitPane sp = AddSplit(page);
             ListPane lp = new ListPane();
             lp.ID = page.GetNewEleID();
             lp.Parent = sp.FreePane.ID;
