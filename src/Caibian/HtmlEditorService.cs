@@ -8,10 +8,11 @@ namespace Miderel.Caibian
     {
         /// <summary>
         /// Singleline lets the lazy match span line breaks, so each script block from its opening
-        /// tag to its nearest "/script&gt;" is removed. Only the quoted "javascript:" text itself
-        /// is removed, not the whole attribute.
+        /// tag to its nearest "/script&gt;" is removed. Inside a tag, event-handler attributes are
+        /// removed whole, and of a "javascript:" link only that text, with any opening quote, is
+        /// removed. Outside tags only the quoted "javascript:" text is removed.
         /// </summary>
-        private static readonly Regex CleanXssRegex = new Regex(@"<script.*?/script>|""javascript:", RegexOptions.IgnoreCase | RegexOptions.Compiled | RegexOptions.Singleline | RegexOptions.CultureInvariant);
+        private static readonly Regex CleanXssRegex = new Regex(@"<script.*?/script>|(?<=<[^<>]*[\s/])on\w+\s*=\s*(?:""[^""]*""|'[^']*'|[^\s>]+)|(?<=<[^<>]*)[""']?\s*javascript\s*:|""javascript:", RegexOptions.IgnoreCase | RegexOptions.Compiled | RegexOptions.Singleline | RegexOptions.CultureInvariant);
 
         public static string CleanXSS(string html)
         {
