@@ -481,7 +481,7 @@ namespace Miderel.Ctrl
             {
                 // Scales progress to 0–100. For example, 30 of 120 gives 25. Without the guard, a
                 // maximum of 0 would divide by zero.
-                TbarPrograss.Value = (int)(e.CurrentProgress * 100 / e.MaximumProgress);
+                TbarPrograss.Value = (int)Math.Max(TbarPrograss.Minimum, Math.Min(TbarPrograss.Maximum, e.CurrentProgress * 100 / e.MaximumProgress));
             }
             else
             {
