@@ -380,7 +380,8 @@ namespace Miderel.Ctrl
         {
             bool bResult = true;
             // Folder nodes carry no Tag, so a null Tag means a folder whose pages are deleted one
-            // by one. A false result keeps this folder and every ancestor in the tree.
+            // by one. A false result, or a page left in it, keeps this folder and every ancestor in
+            // the tree.
             if (pNode.Tag != null)
             {
                 WebPage webPage = (WebPage)pNode.Tag;
@@ -417,7 +418,7 @@ namespace Miderel.Ctrl
                         break;
                     }
                 }
-                if (bResult)
+                if (bResult && pNode.Nodes.Count == 0)
                 {
                     pNode.Remove();
                 }
