@@ -20,6 +20,7 @@ namespace Miderel.Ctrl.Editor
         ListViewItem mItem;                         // 当前记录项
         public CRecord mCRecord;                    // 当前记录
         int mDbId;                                  // 销售库标识
+        bool mPending;                              // 上次保存失败，记录仍待保存
 
         public FrmRecordProduct(string pGroup, ListViewItem pItem)
         {
@@ -70,9 +71,10 @@ namespace Miderel.Ctrl.Editor
                 this.btnNew.Enabled = false;
                 this.groupFiles.Enabled = false;
                 this.groupPic.Enabled = false;
-                // This assumes the server returned at least one classify entry. An empty combo
-                // throws on this assignment.
-                this.CmbClassify.SelectedIndex = 0;            // 默认选中第一项
+                if (this.CmbClassify.Items.Count > 0)
+                {
+                    this.CmbClassify.SelectedIndex = 0;            // 默认选中第一项
+                }
                 return;
             }
 
@@ -231,7 +233,7 @@ namespace Miderel.Ctrl.Editor
             ReturnInfo termInfo;
 
             // 如果当前记录存在则保存记录。
-            if (mCRecord != null && SynRecord())
+            if (mCRecord != null && (SynRecord() | mPending))
             {
                 if (btnSave.Text == "创建记录")
                 {
@@ -268,6 +270,7 @@ namespace Miderel.Ctrl.Editor
                         mItem.SubItems[2].Text = mCRecord.UpdateDt.ToString("yyyy-MM-dd HH:mm:ss");
                     }
                 }
+                mPending = !termInfo.Result;
             }
             else
             {
