@@ -53,9 +53,8 @@ namespace Miderel.Db.Meta
         {
             StringBuilder sb=new StringBuilder();
 
-            // A key of three characters or fewer is not written, so it does not survive a round
-            // trip.
-            if (this.Res != null && this.Res.Length > 3) sb.Append("{%Res:").Append(this.Res).Append("%}");
+            // An empty key is not written.
+            if (this.Res != null && this.Res.Length > 0) sb.Append("{%Res:").Append(this.Res).Append("%}");
             sb.Append(this.Label);
             if (this.Url != null && this.Url.Length > 0) sb.Append("=").Append(this.Url);
             return sb.ToString();
