@@ -699,7 +699,7 @@ namespace Miderel.Frm.Ctrl
                     CmbFeild.Items.Add(((char)(c + i)).ToString());
                 }
 
-                if (mCnn != null)
+                if (mCnn != null && mCnn.ExplorerType == 5)
                 {
                     // mCnn.FdIndex must lie in -1..26, or the SelectedIndex setter throws.
                     CmbFeild.SelectedIndex = mCnn.FdIndex;
