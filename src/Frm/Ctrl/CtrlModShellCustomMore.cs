@@ -222,6 +222,10 @@ namespace Miderel.Frm.Ctrl
             // entry. Otherwise it is null, which the loader shows as no border.
             if (LabColor.BackColor != System.Drawing.Color.Transparent && comboBorder.SelectedIndex > 0)
             {
+                if (CmbBorderWidth.SelectedIndex < 0)
+                {
+                    CmbBorderWidth.SelectedIndex = 0;
+                }
                 mWebModCustomStyle.Border = comboBorder.Text + " " + CmbBorderWidth.Text + " " + System.Drawing.ColorTranslator.ToHtml(LabColor.BackColor);
             }
             else
