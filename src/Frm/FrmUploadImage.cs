@@ -175,6 +175,7 @@ namespace Miderel.Frm
                 // Clear the picture before closing the old stream, because the displayed image
                 // still reads from that stream.
                 Pic.Image = null;
+                IsDealImage = false;
                 if (mFileStream != null)
                 {
                     mFileStream.Close();
