@@ -285,15 +285,25 @@ namespace Miderel
         {
             try
             {
-                // The field is assigned before LoadWebSite runs. If loading throws, later clicks
-                // skip this block and show the control without loading it again. The other panels
-                // follow the same pattern.
+                // The field is assigned before LoadWebSite runs. If loading throws, the control is
+                // removed and the field cleared, so a later click loads again. The other panels
+                // assign their field before Init in the same way.
                 if (mCtrlExporer == null)
                 {
                     mCtrlExporer = new CtrlExporer();
                     this.PanelBase.Controls.Add(mCtrlExporer);
                     mCtrlExporer.Dock   = DockStyle.Fill;
-                    mCtrlExporer.LoadWebSite();
+                    try
+                    {
+                        mCtrlExporer.LoadWebSite();
+                    }
+                    catch
+                    {
+                        this.PanelBase.Controls.Remove(mCtrlExporer);
+                        mCtrlExporer.Dispose();
+                        mCtrlExporer = null;
+                        throw;
+                    }
                 }
                 ShowContrl(mCtrlExporer);
             }
