@@ -82,9 +82,8 @@ namespace Miderel.Html
             Keys.Add("BASEFONT", new HtmlKey("BASEFONT", 'F', null));
             Keys.Add("BDO", new HtmlKey("BDO", 'R', null));
             Keys.Add("BIG", new HtmlKey("BIG", 'R', null));
-            // This key includes a trailing space, so looking up "BLOCKQUOTE" without the space
-            // returns null.
-            Keys.Add("BLOCKQUOTE ", new HtmlKey("BLOCKQUOTE ", 'R', null));
+            // This key is looked up as "BLOCKQUOTE", like the other upper-case names.
+            Keys.Add("BLOCKQUOTE", new HtmlKey("BLOCKQUOTE", 'R', null));
             Keys.Add("BODY", BodyKey);
             Keys.Add("BR", new HtmlKey("BR", 'F', null));
             Keys.Add("BUTTON", new HtmlKey("BUTTON", 'R', null));
@@ -170,13 +169,13 @@ namespace Miderel.Html
             Keys.Add("SUP", new HtmlKey("SUP", 'R', null));
 
             Keys.Add("TABLE", TableKey);
-            // TBODY, TH and THEAD are closed by the start of any of THEAD, TBODY or TFOOT.
+            // TBODY, TFOOT and THEAD are closed by the start of any of THEAD, TBODY or TFOOT.
             Keys.Add("TBODY", new HtmlKey("TBODY", 'O', new string[] { "THEAD", "TBODY", "TFOOT" }));
             Keys.Add("TD", TdKey);
             Keys.Add("TEXTAREA", new HtmlKey("TEXTAREA", 'I', null));
-            // TFOOT lists TH and TR as its makers, which differs from the list its siblings use.
-            Keys.Add("TFOOT", new HtmlKey("TFOOT", 'O', new string[] { "TH", "TR" }));
-            Keys.Add("TH", new HtmlKey("TH", 'O', new string[] { "THEAD", "TBODY", "TFOOT" }));
+            // TFOOT uses the same makers as its siblings; TH is closed by TH or TR.
+            Keys.Add("TFOOT", new HtmlKey("TFOOT", 'O', new string[] { "THEAD", "TBODY", "TFOOT" }));
+            Keys.Add("TH", new HtmlKey("TH", 'O', new string[] { "TH", "TR" }));
             Keys.Add("THEAD", new HtmlKey("THEAD", 'O', new string[] { "THEAD", "TBODY", "TFOOT" }));
             Keys.Add("TITLE", new HtmlKey("TITLE", 'R', null));
             Keys.Add("TR", TrKey);
@@ -269,8 +268,7 @@ namespace Miderel.Html
             mImages["BASEFONT"] = 12;
             mImages["BDO"] = 12;
             mImages["BIG"] = 12;
-            // This key has no trailing space, unlike the Keys entry, so the name stored in HtmlKey
-            // for BLOCKQUOTE finds no icon and gets 0.
+            // This key matches the name stored in HtmlKey for BLOCKQUOTE.
             mImages["BLOCKQUOTE"] = 12;
             mImages["BODY"] = 3;
             mImages["BR"] = 12;
