@@ -59,16 +59,16 @@ namespace Miderel.Html
                     node.Parent = this;
                     node.Tree = this.Tree;
                     node.StartLabel = label;
-                    this.Nodes.Add(node);
                     // Some tags cannot nest inside the current one. A new tag listed in this key
                     // closes the current element implicitly, and the parent re-reads it.
                     if ((this.StartLabel.Key.Contains(label.Key.Name) == true))
                     {
 						return i - 1;
                     }
+                    this.Nodes.Add(node);
                     // A trailing "/>" or a key with CloseOption 'F' has no content, so no children
                     // are parsed for it.
-                    if (((this.Tree.Html[((label.Start + label.Length) - 1)] != '/') && (label.Key.CloseOption != 'F')))
+                    if (((this.Tree.Html[((label.Start + label.Length) - 2)] != '/') && (label.Key.CloseOption != 'F')))
                     {
 						// This caps recursion depth so badly nested markup cannot overflow the
 						// stack.
@@ -215,9 +215,10 @@ namespace Miderel.Html
 						int pos = info.IndexOf("colSpan=",StringComparison.OrdinalIgnoreCase);
 						if (pos > 0) {
 							pSb.Append(" colSpan=");
-							// The value starts 8 characters on, after "colSpan=", and runs to the
-							// first whitespace, quote or '>'.
+							// The value starts 8 characters on, after "colSpan=" and any opening
+							// quote, and runs to the first whitespace, quote or '>'.
 							for (int i = pos + 8; i < info.Length; i++) {
+								if (info[i] == '\"' && i == pos + 8) continue;
 								if (Char.IsWhiteSpace(info[i]) || info[i] == '\"' || info[i] == '>') break;
 								pSb.Append(info[i]);
 							}
@@ -226,6 +227,7 @@ namespace Miderel.Html
 						if (pos > 0) {
 							pSb.Append(" rowSpan=");
 							for (int i = pos + 8; i < info.Length; i++) {
+								if (info[i] == '\"' && i == pos + 8) continue;
 								if (Char.IsWhiteSpace(info[i]) || info[i] == '\"' || info[i] == '>') break;
 								pSb.Append(info[i]);
 							}
