@@ -176,8 +176,8 @@ namespace Miderel.Html
             {
                 if (mOriHtml[i] == '!')
                 {
-                    // Substring(i, 3) throws if fewer than three characters remain after '!'.
-                    if (mOriHtml.Substring(i, 3) == "!--")
+                    // "!--" is only matched when at least three characters remain from '!'.
+                    if (i + 3 <= mOriHtml.Length && mOriHtml.Substring(i, 3) == "!--")
                     {
                         return "!--";
                     }
