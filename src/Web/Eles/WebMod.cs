@@ -79,8 +79,7 @@ namespace Miderel.Web.Eles
             }
         }
         /// <summary>
-        /// There is no case for the name returned for provider 4, so that name maps back to 0; a
-        /// round trip through GetDsName loses provider 4.
+        /// Each name returned by GetDsName maps back to its provider; any other name maps to 0.
         /// </summary>
         internal void SetDsProvider(string pDsName)
         {
@@ -94,6 +93,9 @@ namespace Miderel.Web.Eles
                     break;
                 case "常用服务":
                     DsProvider = 3;
+                    break;
+                case "站点资源模块":
+                    DsProvider = 4;
                     break;
                 default:
                     DsProvider = 0;
