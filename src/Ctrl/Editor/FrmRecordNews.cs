@@ -21,6 +21,7 @@ namespace Miderel.Ctrl.Editor
         ListViewItem mItem;                         // 当前记录项
         public CRecord mCRecord;                    // 当前记录
         int mDbId;                                  // 资讯库标识
+        bool mPending;                              // 上次保存失败，记录仍待保存
 
         public FrmRecordNews(string pGroup, ListViewItem pItem)
         {
@@ -190,7 +191,7 @@ namespace Miderel.Ctrl.Editor
             ReturnInfo termInfo;
 
             // 如果当前记录存在则保存记录。
-            if (mCRecord != null && SynRecord())
+            if (mCRecord != null && (SynRecord() | mPending))
             {
                 if (btnSave.Text == "创建记录")
                 {
@@ -224,6 +225,7 @@ namespace Miderel.Ctrl.Editor
                         mItem.SubItems[2].Text = mCRecord.UpdateDt.ToString("yyyy-MM-dd HH:mm:ss");
                     }
                 }
+                mPending = !termInfo.Result;
             }
             else
             {

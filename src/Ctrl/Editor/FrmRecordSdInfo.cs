@@ -171,8 +171,9 @@ namespace Miderel.Ctrl.Editor
                 }
             }
             // The && keeps SynRecord away from a null record. A record whose fields all match the
-            // form is not sent, and the caller gets a default ReturnInfo.
-            if (mCRecord != null && SynRecord())
+            // form, and whose last save did not fail, is not sent, and the caller gets a default
+            // ReturnInfo.
+            if (mCRecord != null && (SynRecord() | mPending))
             {
                 ReturnInfo lInfo;
                 if (btnSave.Text == "创建记录")
@@ -203,6 +204,7 @@ namespace Miderel.Ctrl.Editor
                         mItem.SubItems[2].Text = mCRecord.UpdateDt.ToString("yyyy-MM-dd HH:mm:ss");
                     }
                 }
+                mPending = !lInfo.Result;
 											
                 return lInfo;
             }
@@ -990,6 +992,7 @@ namespace Miderel.Ctrl.Editor
         private string mGroup;
         private ListViewItem mItem;    
         private int mDbId;
+        private bool mPending;
        
     }    
 }
