@@ -162,6 +162,7 @@ namespace Miderel.Ctrl.Editor
                     {
                         this.mCImage.Ext = fileInfo.Extension.Substring(1);
                     }
+                    this.IsDealImage = false;
                     this.mFileStream = new FileStream(this.OpenDlg.FileName, FileMode.Open, FileAccess.Read);
                     Image pImage;
                     try
