@@ -286,8 +286,8 @@ namespace Miderel
             try
             {
                 // The field is assigned before LoadWebSite runs. If loading throws, the control is
-                // removed and the field cleared, so a later click loads again. The other panels
-                // assign their field before Init in the same way.
+                // removed and the field cleared, so a later click loads again. The other panels do
+                // the same around Init.
                 if (mCtrlExporer == null)
                 {
                     mCtrlExporer = new CtrlExporer();
@@ -323,7 +323,17 @@ namespace Miderel
                     mCtrlSiteRes    = new CtrlSiteRes();
                     this.PanelBase.Controls.Add(mCtrlSiteRes);
                     mCtrlSiteRes.Dock = DockStyle.Fill;
-                    mCtrlSiteRes.Init("文本", false, "", true); 
+                    try
+                    {
+                        mCtrlSiteRes.Init("文本", false, "", true);
+                    }
+                    catch
+                    {
+                        this.PanelBase.Controls.Remove(mCtrlSiteRes);
+                        mCtrlSiteRes.Dispose();
+                        mCtrlSiteRes = null;
+                        throw;
+                    }
                 }
                 ShowContrl(mCtrlSiteRes);
             }
@@ -344,7 +354,17 @@ namespace Miderel
                     mCtrlUserManager.Dock   = DockStyle.Fill;
                     // The account level is read only here, on first open. Later clicks reuse the
                     // control and do not pass the level again.
-                    mCtrlUserManager.Init(RemotingWebServer.WebSite.Level);
+                    try
+                    {
+                        mCtrlUserManager.Init(RemotingWebServer.WebSite.Level);
+                    }
+                    catch
+                    {
+                        this.PanelBase.Controls.Remove(mCtrlUserManager);
+                        mCtrlUserManager.Dispose();
+                        mCtrlUserManager = null;
+                        throw;
+                    }
                 }
                 ShowContrl(mCtrlUserManager);
             }
@@ -388,7 +408,17 @@ namespace Miderel
                     mCtrlContentManager   = new CtrlContentManager();
                     this.PanelBase.Controls.Add(mCtrlContentManager);
                     mCtrlContentManager.Dock  = DockStyle.Fill;
-                    mCtrlContentManager.Init("新闻资讯");
+                    try
+                    {
+                        mCtrlContentManager.Init("新闻资讯");
+                    }
+                    catch
+                    {
+                        this.PanelBase.Controls.Remove(mCtrlContentManager);
+                        mCtrlContentManager.Dispose();
+                        mCtrlContentManager = null;
+                        throw;
+                    }
                 }
                 ShowContrl(mCtrlContentManager);
             }
