@@ -143,6 +143,22 @@ namespace Miderel.Tests
         }
 
         [Fact]
+        public void ProductEditRefusedByTheServerIsSentAgainWhenTheEditorCloses()
+        {
+            FrmRecordProduct f = new FrmRecordProduct("/电子产品", null);
+            Call(f, "FrmRecordNews_Load", f, EventArgs.Empty);
+            Field<TextBox>(f, "TxtTitle").Text = "台灯";
+            Assert.True(((ReturnInfo)Call(f, "SaveRecord", true)).Result);
+            // deleted meanwhile in 内容管理
+            Assert.True(RemotingWebServer.DeleteRecord(SysDbDefines.产品库标识, f.mCRecord.ID, "/电子产品").Result);
+
+            Field<TextBox>(f, "TxtTitle").Text = "护眼台灯";
+            Assert.False(((ReturnInfo)Call(f, "SaveRecord", true)).Result);
+            // 关闭窗口 saves once more and must not report the edit as saved
+            Assert.False(((ReturnInfo)Call(f, "SaveRecord", false)).Result);
+        }
+
+        [Fact]
         public void ProductCoverUploadedThroughFrmUploadDbImageReadsBackThenIsDeleted()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");

@@ -35,6 +35,7 @@ namespace Miderel.Tests
             HtmlTree tree = new HtmlTree("<html><head><title>T</title><body><p>一<br>二</p></body></html>");
             HtmlNode html = Assert.Single(tree.Nodes);
             Assert.Equal(new[] { "HEAD", "BODY" }, html.Nodes.Select(n => n.TagName));
+            Assert.Equal("TITLE", Assert.Single(html.Nodes[0].Nodes).TagName);
             Assert.Equal("P", Assert.Single(html.Nodes[1].Nodes).TagName);
             string pure = tree.GetPureHtml();
             Assert.InRange(pure.IndexOf("</head>"), 0, pure.IndexOf("<body>"));

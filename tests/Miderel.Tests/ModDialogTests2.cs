@@ -114,6 +114,17 @@ namespace Miderel.Tests
         }
 
         [Fact]
+        public void DbNavigateOfAnAggregationFieldSwitchedToCustomLevelsPicksNoLevel()
+        {
+            WebMod mod = new WebMod { Name = "浏览导航", DsProvider = 2, Title = "" };
+            mod.Condition = new DbExplorerCondition { Db = SysDbDefines.产品库标识.ToString(), ExplorerType = 6, FdIndex = 30 };
+            Frm_2_DbNavigate dlg = new Frm_2_DbNavigate(mod);
+            CtrlCxDbCondition3 ctrl = Field<CtrlCxDbCondition3>(dlg, "ctrlCxDbCondition31");
+            Field<RadioButton>(ctrl, "radioCustom").Checked = true;
+            Assert.Equal(-1, Field<ComboBox>(ctrl, "CmbFeild").SelectedIndex);
+        }
+
+        [Fact]
         public void SiteDataExplorerReopensOnAGroupNamedWithCapitals()
         {
             int db = SysDbDefines.资讯库标识;

@@ -259,6 +259,30 @@ namespace Miderel.Tests
         }
 
         [Fact]
+        public void NoToTheInterruptQuestionDeletesTheRestAndKeepsTheRefusedPageInItsFolder()
+        {
+            using (CtrlWebSiteBox box = new CtrlWebSiteBox())
+            using (CtrlWebSiteBox other = new CtrlWebSiteBox())
+            {
+                TreeNode folder = NewFolder(box);
+                WebPage a = AddPage(folder, NewName("a"));
+                WebPage b = AddPage(folder, NewName("b"));
+                TreeNode refused = b.Node;
+                other.LoadWebSite();
+                Field<ContextMenuStrip>(other, "MenuPage").Tag = b.Node;
+                Click(other, "MenuPageDelete_Click");
+
+                // As 删除目录 after its confirmation; closing the question is not Yes
+                string shown = WithMessageBoxesClosed(() => Call(box, "DeletePage", folder));
+                Assert.Contains("中断操作", shown);
+                Assert.NotNull(folder.Parent);
+                Assert.Same(refused, Assert.Single(folder.Nodes));
+                RemotingWebServer.Syn();
+                Assert.False(RemotingWebServer.WebSite.CurSite.Pages.ContainsKey(a.ID));
+            }
+        }
+
+        [Fact]
         public void SettingTheStartPageMovesTheStartMark()
         {
             using (CtrlWebSiteBox box = new CtrlWebSiteBox())
