@@ -453,21 +453,24 @@ namespace Miderel.Mod.Styles
 			this.radio3.UseVisualStyleBackColor = true;
 			this.numTotalHeight.ForeColor = System.Drawing.Color.Black;
 			this.numTotalHeight.Location = new System.Drawing.Point(3, 5);
-			NumericUpDown num = this.numTotalHeight;
-			int[] array = new int[4];
-			array[0] = 10000;
-			num.Maximum = new decimal(array);
-			NumericUpDown num2 = this.numTotalHeight;
-			int[] array2 = new int[4];
-			array2[0] = 30;
-			num2.Minimum = new decimal(array2);
+			this.numTotalHeight.Maximum = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
+			this.numTotalHeight.Minimum = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
 			this.numTotalHeight.Name = "numTotalHeight";
 			this.numTotalHeight.Size = new System.Drawing.Size(42, 21);
 			this.numTotalHeight.TabIndex = 62;
-			NumericUpDown num3 = this.numTotalHeight;
-			int[] array3 = new int[4];
-			array3[0] = 300;
-			num3.Value = new decimal(array3);
+			this.numTotalHeight.Value = new decimal(new int[] {
+            300,
+            0,
+            0,
+            0});
 			this.chkColPrior.AutoSize = true;
 			this.chkColPrior.Checked = true;
 			this.chkColPrior.CheckState = System.Windows.Forms.CheckState.Checked;
@@ -487,21 +490,24 @@ namespace Miderel.Mod.Styles
 			this.ChkModHeight.CheckedChanged += new System.EventHandler(ChkModHeight_CheckedChanged);
 			this.numCols.ForeColor = System.Drawing.Color.Black;
 			this.numCols.Location = new System.Drawing.Point(50, 89);
-			NumericUpDown num4 = this.numCols;
-			int[] array4 = new int[4];
-			array4[0] = 60;
-			num4.Maximum = new decimal(array4);
-			NumericUpDown num5 = this.numCols;
-			int[] array5 = new int[4];
-			array5[0] = 1;
-			num5.Minimum = new decimal(array5);
+			this.numCols.Maximum = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+			this.numCols.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
 			this.numCols.Name = "numCols";
 			this.numCols.Size = new System.Drawing.Size(54, 21);
 			this.numCols.TabIndex = 65;
-			NumericUpDown num6 = this.numCols;
-			int[] array6 = new int[4];
-			array6[0] = 1;
-			num6.Value = new decimal(array6);
+			this.numCols.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
 			this.numCols.ValueChanged += new System.EventHandler(numCols_ValueChanged);
 			this.label3.AutoSize = true;
 			this.label3.Location = new System.Drawing.Point(6, 93);
@@ -526,21 +532,24 @@ namespace Miderel.Mod.Styles
 			this.label4.TabIndex = 26;
 			this.label4.Text = "分钟";
 			this.NumCacheSpan.Location = new System.Drawing.Point(75, 7);
-			NumericUpDown num7 = this.NumCacheSpan;
-			int[] array7 = new int[4];
-			array7[0] = 255;
-			num7.Maximum = new decimal(array7);
-			NumericUpDown num8 = this.NumCacheSpan;
-			int[] array8 = new int[4];
-			array8[0] = 5;
-			num8.Minimum = new decimal(array8);
+			this.NumCacheSpan.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+			this.NumCacheSpan.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            0});
 			this.NumCacheSpan.Name = "NumCacheSpan";
 			this.NumCacheSpan.Size = new System.Drawing.Size(40, 21);
 			this.NumCacheSpan.TabIndex = 25;
-			NumericUpDown num9 = this.NumCacheSpan;
-			int[] array9 = new int[4];
-			array9[0] = 250;
-			num9.Value = new decimal(array9);
+			this.NumCacheSpan.Value = new decimal(new int[] {
+            250,
+            0,
+            0,
+            0});
 			this.label1.AutoSize = true;
 			this.label1.Location = new System.Drawing.Point(6, 11);
 			this.label1.Name = "label1";
