@@ -815,25 +815,23 @@ namespace Miderel.Mod
 				e.Cancel = true;
 				if (e.Url.AbsolutePath.Equals("/site/using.htm", StringComparison.OrdinalIgnoreCase) && e.Url.Query != null)
 				{
-					string[] array = e.Url.Query.Split(new char[]
+					string[] parts = e.Url.Query.Split(new char[]
 					{
 						'&',
 						'?'
 					}, StringSplitOptions.RemoveEmptyEntries);
-					string[] array2 = array;
-					for (int i = 0; i < array2.Length; i++)
+					for (int i = 0; i < parts.Length; i++)
 					{
-						string text = array2[i];
-						string[] array3 = text.Split(new char[]
+						string[] pair = parts[i].Split(new char[]
 						{
 							'='
 						});
-						if (array3.Length == 2 && array3[0].Equals("shell"))
+						if (pair.Length == 2 && pair[0].Equals("shell"))
 						{
-							uint num;
-							if (uint.TryParse(array3[1], out num))
+							uint shell;
+							if (uint.TryParse(pair[1], out shell))
 							{
-								this.TxtStyle.Text = num.ToString();
+								this.TxtStyle.Text = shell.ToString();
 							}
 						}
 					}

@@ -197,9 +197,9 @@ namespace Miderel.Ctrl.Editor
                 // re-encoded.
                 using (FileStream fileStream = new FileStream(this.OpenDlg.FileName, FileMode.Open, FileAccess.Read))
                 {
-                    byte[] array = new byte[fileStream.Length];
-                    fileStream.Read(array, 0, array.Length);
-                    memoryStream = new MemoryStream(array);
+                    byte[] bytes = new byte[fileStream.Length];
+                    fileStream.Read(bytes, 0, bytes.Length);
+                    memoryStream = new MemoryStream(bytes);
                 }
             }
             // Hard 1 MB limit (1048576 bytes). Above it the resize panel is shown instead of
@@ -243,10 +243,9 @@ namespace Miderel.Ctrl.Editor
         {
             // Returns null when no codec reports the JPEG format.
             System.Drawing.Imaging.ImageCodecInfo[] imageDecoders = System.Drawing.Imaging.ImageCodecInfo.GetImageDecoders();
-            System.Drawing.Imaging.ImageCodecInfo[] array = imageDecoders;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < imageDecoders.Length; i++)
             {
-                System.Drawing.Imaging.ImageCodecInfo imageCodecInfo = array[i];
+                System.Drawing.Imaging.ImageCodecInfo imageCodecInfo = imageDecoders[i];
                 if (imageCodecInfo.FormatID == System.Drawing.Imaging.ImageFormat.Jpeg.Guid)
                 {
                     return imageCodecInfo;
