@@ -188,24 +188,24 @@ namespace Miderel {
         /// share a Text only the last one is kept and the rest are dropped from the tree.
         /// </summary>
         public static void FormatTree(TreeView pTree) {
-            SortedList<string, TreeNode> list1 = new SortedList<string, TreeNode>();
-            SortedList<string, TreeNode> list2 = new SortedList<string, TreeNode>();
+            SortedList<string, TreeNode> folders = new SortedList<string, TreeNode>();
+            SortedList<string, TreeNode> others = new SortedList<string, TreeNode>();
             for (int i = 0; i < pTree.Nodes.Count; i++) {
                 TreeNode tn = pTree.Nodes[i];
                 if (tn.ImageIndex == 0) {
-                    list1[tn.Text] = tn;
+                    folders[tn.Text] = tn;
                     FormatNode(tn);
                 } else {
-                    list2[tn.Text] = tn;
+                    others[tn.Text] = tn;
                 }
             }
             // Nodes are gathered before the clear and re-added afterwards, because the collection
             // cannot be reordered while it is being read.
             pTree.Nodes.Clear();
-            foreach (KeyValuePair<string, TreeNode> e in list1) {
+            foreach (KeyValuePair<string, TreeNode> e in folders) {
                 pTree.Nodes.Add(e.Value);
             }
-            foreach (KeyValuePair<string, TreeNode> e in list2) {
+            foreach (KeyValuePair<string, TreeNode> e in others) {
                 pTree.Nodes.Add(e.Value);
             }
         }
@@ -215,22 +215,22 @@ namespace Miderel {
         /// subfolders (image 0, or image 4 in CtrlWebSiteBox's page tree).
         /// </summary>
         public static void FormatNode(TreeNode pNode) {
-            SortedList<string, TreeNode> list1 = new SortedList<string, TreeNode>();
-            SortedList<string, TreeNode> list2 = new SortedList<string, TreeNode>();
+            SortedList<string, TreeNode> folders = new SortedList<string, TreeNode>();
+            SortedList<string, TreeNode> others = new SortedList<string, TreeNode>();
             for (int i = 0; i < pNode.Nodes.Count; i++) {
                 TreeNode tn = pNode.Nodes[i];
                 if (tn.ImageIndex == 0 || tn.ImageIndex == 4) {
-                    list1[tn.Text] = tn;
+                    folders[tn.Text] = tn;
                     FormatNode(tn);
                 } else {
-                    list2[tn.Text] = tn;
+                    others[tn.Text] = tn;
                 }
             }
             pNode.Nodes.Clear();
-            foreach (KeyValuePair<string, TreeNode> e in list1) {
+            foreach (KeyValuePair<string, TreeNode> e in folders) {
                 pNode.Nodes.Add(e.Value);
             }
-            foreach (KeyValuePair<string, TreeNode> e in list2) {
+            foreach (KeyValuePair<string, TreeNode> e in others) {
                 pNode.Nodes.Add(e.Value);
             }
         }
