@@ -76,20 +76,20 @@ namespace Miderel.Html
 						{
 							return -(i - 1);
 						}
-                        int num2 = node.Parser(pArry, i,pDepth+1);
-                        if (num2 < 0)
+                        int childEnd = node.Parser(pArry, i,pDepth+1);
+                        if (childEnd < 0)
                         {
 							// Only TABLE, BODY and HTML absorb a depth overflow and keep parsing
 							// after the failed child. Every other element passes the negative
 							// index up.
 							if (this.StartLabel.Key == Criterion.TableKey||this.StartLabel.Key == Criterion.BodyKey||this.StartLabel.Key == Criterion.HtmlKey) //错误恢复
-								i = -num2;
+								i = -childEnd;
 							else
-								return num2;
+								return childEnd;
                         }
                         else
                         {
-                            i = num2;
+                            i = childEnd;
                         }
                     }
                 }
