@@ -21,9 +21,9 @@ namespace Miderel.Tests
     /// list-browse conditions of a database and of the site's own groups.
     /// </summary>
     [Collection("Server")]
-    public class ModDialogTests2
+    public class DataModDialogTests
     {
-        public ModDialogTests2(ServerFixture pFixture)
+        public DataModDialogTests(ServerFixture pFixture)
         {
         }
 
