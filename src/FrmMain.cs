@@ -285,15 +285,25 @@ namespace Miderel
         {
             try
             {
-                // The field is assigned before LoadWebSite runs. If loading throws, later clicks
-                // skip this block and show the control without loading it again. The other panels
-                // follow the same pattern.
+                // The field is assigned before LoadWebSite runs. If loading throws, the control is
+                // removed and the field cleared, so a later click loads again. The other panels do
+                // the same around Init.
                 if (mCtrlExporer == null)
                 {
                     mCtrlExporer = new CtrlExporer();
                     this.PanelBase.Controls.Add(mCtrlExporer);
                     mCtrlExporer.Dock   = DockStyle.Fill;
-                    mCtrlExporer.LoadWebSite();
+                    try
+                    {
+                        mCtrlExporer.LoadWebSite();
+                    }
+                    catch
+                    {
+                        this.PanelBase.Controls.Remove(mCtrlExporer);
+                        mCtrlExporer.Dispose();
+                        mCtrlExporer = null;
+                        throw;
+                    }
                 }
                 ShowContrl(mCtrlExporer);
             }
@@ -313,7 +323,17 @@ namespace Miderel
                     mCtrlSiteRes    = new CtrlSiteRes();
                     this.PanelBase.Controls.Add(mCtrlSiteRes);
                     mCtrlSiteRes.Dock = DockStyle.Fill;
-                    mCtrlSiteRes.Init("文本", false, "", true); 
+                    try
+                    {
+                        mCtrlSiteRes.Init("文本", false, "", true);
+                    }
+                    catch
+                    {
+                        this.PanelBase.Controls.Remove(mCtrlSiteRes);
+                        mCtrlSiteRes.Dispose();
+                        mCtrlSiteRes = null;
+                        throw;
+                    }
                 }
                 ShowContrl(mCtrlSiteRes);
             }
@@ -334,7 +354,17 @@ namespace Miderel
                     mCtrlUserManager.Dock   = DockStyle.Fill;
                     // The account level is read only here, on first open. Later clicks reuse the
                     // control and do not pass the level again.
-                    mCtrlUserManager.Init(RemotingWebServer.WebSite.Level);
+                    try
+                    {
+                        mCtrlUserManager.Init(RemotingWebServer.WebSite.Level);
+                    }
+                    catch
+                    {
+                        this.PanelBase.Controls.Remove(mCtrlUserManager);
+                        mCtrlUserManager.Dispose();
+                        mCtrlUserManager = null;
+                        throw;
+                    }
                 }
                 ShowContrl(mCtrlUserManager);
             }
@@ -378,7 +408,17 @@ namespace Miderel
                     mCtrlContentManager   = new CtrlContentManager();
                     this.PanelBase.Controls.Add(mCtrlContentManager);
                     mCtrlContentManager.Dock  = DockStyle.Fill;
-                    mCtrlContentManager.Init("新闻资讯");
+                    try
+                    {
+                        mCtrlContentManager.Init("新闻资讯");
+                    }
+                    catch
+                    {
+                        this.PanelBase.Controls.Remove(mCtrlContentManager);
+                        mCtrlContentManager.Dispose();
+                        mCtrlContentManager = null;
+                        throw;
+                    }
                 }
                 ShowContrl(mCtrlContentManager);
             }

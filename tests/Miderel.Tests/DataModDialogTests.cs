@@ -21,9 +21,9 @@ namespace Miderel.Tests
     /// list-browse conditions of a database and of the site's own groups.
     /// </summary>
     [Collection("Server")]
-    public class ModDialogTests2
+    public class DataModDialogTests
     {
-        public ModDialogTests2(ServerFixture pFixture)
+        public DataModDialogTests(ServerFixture pFixture)
         {
         }
 
@@ -111,6 +111,17 @@ namespace Miderel.Tests
             DbExplorerCondition cnn = Assert.IsType<DbExplorerCondition>(mod.Condition);
             Assert.Equal(1, cnn.ExplorerType);
             Assert.Equal(0u, cnn.ClassId);
+        }
+
+        [Fact]
+        public void DbNavigateOfAnAggregationFieldSwitchedToCustomLevelsPicksNoLevel()
+        {
+            WebMod mod = new WebMod { Name = "浏览导航", DsProvider = 2, Title = "" };
+            mod.Condition = new DbExplorerCondition { Db = SysDbDefines.产品库标识.ToString(), ExplorerType = 6, FdIndex = 30 };
+            Frm_2_DbNavigate dlg = new Frm_2_DbNavigate(mod);
+            CtrlCxDbCondition3 ctrl = Field<CtrlCxDbCondition3>(dlg, "ctrlCxDbCondition31");
+            Field<RadioButton>(ctrl, "radioCustom").Checked = true;
+            Assert.Equal(-1, Field<ComboBox>(ctrl, "CmbFeild").SelectedIndex);
         }
 
         [Fact]
