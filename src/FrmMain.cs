@@ -281,29 +281,38 @@ namespace Miderel
             if (!pCtr.Visible)
                 pCtr.Show();
         }
+        /// <summary>
+        /// Runs the first load of a panel that was just added to PanelBase. If it throws, the panel
+        /// is removed and disposed and its field cleared before the exception goes on.
+        /// </summary>
+        private void LoadPanel<T>(ref T pCtr, System.Action pLoad) where T : Control
+        {
+            try
+            {
+                pLoad();
+            }
+            catch
+            {
+                this.PanelBase.Controls.Remove(pCtr);
+                pCtr.Dispose();
+                pCtr = null;
+                throw;
+            }
+        }
+
         private void TbarMySite_Click(object sender, System.EventArgs e)
         {
             try
             {
-                // The field is assigned before LoadWebSite runs. If loading throws, the control is
-                // removed and the field cleared, so a later click loads again. The other panels do
+                // The field is assigned before LoadWebSite runs. If loading throws, LoadPanel removes
+                // the control and clears the field, so a later click loads again. The other panels do
                 // the same around Init.
                 if (mCtrlExporer == null)
                 {
                     mCtrlExporer = new CtrlExporer();
                     this.PanelBase.Controls.Add(mCtrlExporer);
                     mCtrlExporer.Dock   = DockStyle.Fill;
-                    try
-                    {
-                        mCtrlExporer.LoadWebSite();
-                    }
-                    catch
-                    {
-                        this.PanelBase.Controls.Remove(mCtrlExporer);
-                        mCtrlExporer.Dispose();
-                        mCtrlExporer = null;
-                        throw;
-                    }
+                    LoadPanel(ref mCtrlExporer, mCtrlExporer.LoadWebSite);
                 }
                 ShowContrl(mCtrlExporer);
             }
@@ -323,17 +332,7 @@ namespace Miderel
                     mCtrlSiteRes    = new CtrlSiteRes();
                     this.PanelBase.Controls.Add(mCtrlSiteRes);
                     mCtrlSiteRes.Dock = DockStyle.Fill;
-                    try
-                    {
-                        mCtrlSiteRes.Init("文本", false, "", true);
-                    }
-                    catch
-                    {
-                        this.PanelBase.Controls.Remove(mCtrlSiteRes);
-                        mCtrlSiteRes.Dispose();
-                        mCtrlSiteRes = null;
-                        throw;
-                    }
+                    LoadPanel(ref mCtrlSiteRes, () => mCtrlSiteRes.Init("文本", false, "", true));
                 }
                 ShowContrl(mCtrlSiteRes);
             }
@@ -354,17 +353,7 @@ namespace Miderel
                     mCtrlUserManager.Dock   = DockStyle.Fill;
                     // The account level is read only here, on first open. Later clicks reuse the
                     // control and do not pass the level again.
-                    try
-                    {
-                        mCtrlUserManager.Init(RemotingWebServer.WebSite.Level);
-                    }
-                    catch
-                    {
-                        this.PanelBase.Controls.Remove(mCtrlUserManager);
-                        mCtrlUserManager.Dispose();
-                        mCtrlUserManager = null;
-                        throw;
-                    }
+                    LoadPanel(ref mCtrlUserManager, () => mCtrlUserManager.Init(RemotingWebServer.WebSite.Level));
                 }
                 ShowContrl(mCtrlUserManager);
             }
@@ -408,17 +397,7 @@ namespace Miderel
                     mCtrlContentManager   = new CtrlContentManager();
                     this.PanelBase.Controls.Add(mCtrlContentManager);
                     mCtrlContentManager.Dock  = DockStyle.Fill;
-                    try
-                    {
-                        mCtrlContentManager.Init("新闻资讯");
-                    }
-                    catch
-                    {
-                        this.PanelBase.Controls.Remove(mCtrlContentManager);
-                        mCtrlContentManager.Dispose();
-                        mCtrlContentManager = null;
-                        throw;
-                    }
+                    LoadPanel(ref mCtrlContentManager, () => mCtrlContentManager.Init("新闻资讯"));
                 }
                 ShowContrl(mCtrlContentManager);
             }
