@@ -51,9 +51,9 @@ namespace Miderel.Html
             for (; (i < pArry.Count); i++)
             {
                 HtmlLabel label = pArry[i];
-                // Label.Start points at '<', so the next character tells a closing tag from an
-                // opening one.
-                if ((this.Tree.Html[(label.Start + 1)] != '/'))
+                // A tag label's Start points at '<', so the next character tells a closing tag from
+                // an opening one. A text label is never a closing tag.
+                if (label.Key == Criterion.TextKey || (this.Tree.Html[(label.Start + 1)] != '/'))
                 {
                     HtmlNode node = new HtmlNode();
                     node.Parent = this;

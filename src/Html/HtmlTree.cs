@@ -81,13 +81,14 @@ namespace Miderel.Html
                         continue;
 
                     // Text between two tags becomes a text label from just after the previous
-                    // tag's end to just before this '<'. Text before the first tag is never added,
-                    // because prevEnd is still 0.
+                    // tag's end to just before this '<'. Text before the first tag runs from 0.
                     if (prevEnd > 0)
                     {
                         if (prevEnd < i - 1)
                             ls.Add(new HtmlLabel(Criterion.TextKey, prevEnd + 1, i - 1));
                     }
+                    else if (i > 0)
+                        ls.Add(new HtmlLabel(Criterion.TextKey, 0, i - 1));
                     HtmlLabel l = new HtmlLabel(k, i);
                     int next = -1;
                     // A comment runs up to and including the "-->"; an unclosed comment runs to
@@ -140,11 +141,14 @@ namespace Miderel.Html
                     }
                 }
             }
+            // Text after the last tag becomes the last text label.
+            if (prevEnd > 0 && prevEnd < mOriHtml.Length - 1)
+                ls.Add(new HtmlLabel(Criterion.TextKey, prevEnd + 1, mOriHtml.Length - 1));
             // Closing labels are skipped here; they only end nodes inside HtmlNode.Parser.
             for (int i = 0; i < ls.Count; i++)
             {
                 HtmlLabel l = ls[i];
-                if (mOriHtml[l.Start + 1] == '/')
+                if (l.Key != Criterion.TextKey && mOriHtml[l.Start + 1] == '/')
                     continue;
                 HtmlNode hn = new HtmlNode();
                 hn.Tree = this;
@@ -153,7 +157,7 @@ namespace Miderel.Html
                 // A self-closed tag ("/>") or a tag with close option 'F' has no children.
                 // Otherwise the node takes its children, and a negative return value is read as
                 // its absolute value.
-                if (mOriHtml[l.End - 1] != '/' && l.Key.CloseOption != 'F')
+                if (l.Key.CloseOption != 'F' && mOriHtml[l.End - 1] != '/')
                 {
                     int j = hn.Parser(ls, i, 0);
                     if (j < 0)

@@ -41,6 +41,9 @@ namespace Miderel.Tests
             Assert.InRange(pure.IndexOf("</head>"), 0, pure.IndexOf("<body>"));
             Assert.Contains("一", pure);
             Assert.Contains("二", pure);
+            // Text before the first tag and after the last, and text whose second character is '/'.
+            pure = new HtmlTree("前言<p>3/4 杯</p>后记").GetPureHtml();
+            Assert.Equal(new[] { "前言", "<p>", "    3/4 杯", "</p>", "后记", "" }, pure.Split('\n'));
         }
     }
 }
